@@ -382,9 +382,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnOnDblClickOnShape(object sender, _DUCCUMLEvents_OnDblClickOnShapeEvent e)
         {
-            if ((this.OnOnDblClickOnShapeEvent != null))
+            if ((this.OnDblClickOnShape != null))
             {
-                this.OnOnDblClickOnShapeEvent(sender, e);
+                this.OnDblClickOnShape(sender, e);
             }
         }
 
@@ -394,17 +394,17 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnBeforeWriteData(object sender, System.EventArgs e)
         {
-            if ((this.OnBeforeWriteDataEvent != null))
+            if ((this.BeforeWriteData != null))
             {
-                this.OnBeforeWriteDataEvent(sender, e);
+                this.BeforeWriteData(sender, e);
             }
         }
 
         internal void RaiseOnDoSelectionChanged(object sender, System.EventArgs e)
         {
-            if ((this.OnDoSelectionChangedEvent != null))
+            if ((this.DoSelectionChanged != null))
             {
-                this.OnDoSelectionChangedEvent(sender, e);
+                this.DoSelectionChanged(sender, e);
             }
         }
 
@@ -414,25 +414,25 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoAfterEditText(object sender, _DUCCUMLEvents_DoAfterEditTextEvent e)
         {
-            if ((this.OnDoAfterEditTextEvent != null))
+            if ((this.DoAfterEditText != null))
             {
-                this.OnDoAfterEditTextEvent(sender, e);
+                this.DoAfterEditText(sender, e);
             }
         }
 
         internal void RaiseOnDoAfterEditBoxChanged(object sender, _DUCCUMLEvents_DoAfterEditBoxChangedEvent e)
         {
-            if ((this.OnDoAfterEditBoxChangedEvent != null))
+            if ((this.DoAfterEditBoxChanged != null))
             {
-                this.OnDoAfterEditBoxChangedEvent(sender, e);
+                this.DoAfterEditBoxChanged(sender, e);
             }
         }
 
         internal void RaiseOnDoAfterComboBoxChanged(object sender, _DUCCUMLEvents_DoAfterComboBoxChangedEvent e)
         {
-            if ((this.OnDoAfterComboBoxChangedEvent != null))
+            if ((this.DoAfterComboBoxChanged != null))
             {
-                this.OnDoAfterComboBoxChangedEvent(sender, e);
+                this.DoAfterComboBoxChanged(sender, e);
             }
         }
 
@@ -442,9 +442,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoBeforeLinkCreated(object sender, _DUCCUMLEvents_DoBeforeLinkCreatedEvent e)
         {
-            if ((this.OnDoBeforeLinkCreatedEvent != null))
+            if ((this.DoBeforeLinkCreated != null))
             {
-                this.OnDoBeforeLinkCreatedEvent(sender, e);
+                this.DoBeforeLinkCreated(sender, e);
             }
         }
 
@@ -454,137 +454,137 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoStartLinkEvent(object sender, _DUCCUMLEvents_DoStartLinkEventEvent e)
         {
-            if ((this.OnDoStartLinkEventEvent != null))
+            if ((this.DoStartLinkEvent != null))
             {
-                this.OnDoStartLinkEventEvent(sender, e);
+                this.DoStartLinkEvent(sender, e);
             }
         }
 
         internal void RaiseOnAfterMove(object sender, System.EventArgs e)
         {
-            if ((this.OnAfterMoveEvent != null))
+            if ((this.AfterMove != null))
             {
-                this.OnAfterMoveEvent(sender, e);
+                this.AfterMove(sender, e);
             }
         }
 
         internal void RaiseOnAfterGroup(object sender, System.EventArgs e)
         {
-            if ((this.OnAfterGroupEvent != null))
+            if ((this.AfterGroup != null))
             {
-                this.OnAfterGroupEvent(sender, e);
+                this.AfterGroup(sender, e);
             }
         }
 
         internal void RaiseOnAfterUnGroup(object sender, System.EventArgs e)
         {
-            if ((this.OnAfterUnGroupEvent != null))
+            if ((this.AfterUnGroup != null))
             {
-                this.OnAfterUnGroupEvent(sender, e);
+                this.AfterUnGroup(sender, e);
             }
         }
 
         internal void RaiseOnAfterSizePoint(object sender, System.EventArgs e)
         {
-            if ((this.OnAfterSizePointEvent != null))
+            if ((this.AfterSizePoint != null))
             {
-                this.OnAfterSizePointEvent(sender, e);
+                this.AfterSizePoint(sender, e);
             }
         }
 
         internal void RaiseOnAfterMoveLinkPoint(object sender, System.EventArgs e)
         {
-            if ((this.OnAfterMoveLinkPointEvent != null))
+            if ((this.AfterMoveLinkPoint != null))
             {
-                this.OnAfterMoveLinkPointEvent(sender, e);
+                this.AfterMoveLinkPoint(sender, e);
             }
         }
 
         internal void RaiseOnAfterMoveCenterPoint(object sender, System.EventArgs e)
         {
-            if ((this.OnAfterMoveCenterPointEvent != null))
+            if ((this.AfterMoveCenterPoint != null))
             {
-                this.OnAfterMoveCenterPointEvent(sender, e);
+                this.AfterMoveCenterPoint(sender, e);
             }
         }
 
         internal void RaiseOnAfterMoveAnchor(object sender, System.EventArgs e)
         {
-            if ((this.OnAfterMoveAnchorEvent != null))
+            if ((this.AfterMoveAnchor != null))
             {
-                this.OnAfterMoveAnchorEvent(sender, e);
+                this.AfterMoveAnchor(sender, e);
             }
         }
 
         internal void RaiseOnAfterMoveSecondAnchor(object sender, System.EventArgs e)
         {
-            if ((this.OnAfterMoveSecondAnchorEvent != null))
+            if ((this.AfterMoveSecondAnchor != null))
             {
-                this.OnAfterMoveSecondAnchorEvent(sender, e);
+                this.AfterMoveSecondAnchor(sender, e);
             }
         }
 
         internal void RaiseOnAfterMoveThirdAnchor(object sender, System.EventArgs e)
         {
-            if ((this.OnAfterMoveThirdAnchorEvent != null))
+            if ((this.AfterMoveThirdAnchor != null))
             {
-                this.OnAfterMoveThirdAnchorEvent(sender, e);
+                this.AfterMoveThirdAnchor(sender, e);
             }
         }
 
         internal void RaiseOnAfterMoveFourAnchor(object sender, System.EventArgs e)
         {
-            if ((this.OnAfterMoveFourAnchorEvent != null))
+            if ((this.AfterMoveFourAnchor != null))
             {
-                this.OnAfterMoveFourAnchorEvent(sender, e);
+                this.AfterMoveFourAnchor(sender, e);
             }
         }
 
         internal void RaiseOnAfterMoveFiveAnchor(object sender, System.EventArgs e)
         {
-            if ((this.OnAfterMoveFiveAnchorEvent != null))
+            if ((this.AfterMoveFiveAnchor != null))
             {
-                this.OnAfterMoveFiveAnchorEvent(sender, e);
+                this.AfterMoveFiveAnchor(sender, e);
             }
         }
 
         internal void RaiseOnAfterAddPoint(object sender, System.EventArgs e)
         {
-            if ((this.OnAfterAddPointEvent != null))
+            if ((this.AfterAddPoint != null))
             {
-                this.OnAfterAddPointEvent(sender, e);
+                this.AfterAddPoint(sender, e);
             }
         }
 
         internal void RaiseOnAfterDeletePoint(object sender, System.EventArgs e)
         {
-            if ((this.OnAfterDeletePointEvent != null))
+            if ((this.simpleHandler1 != null))
             {
-                this.OnAfterDeletePointEvent(sender, e);
+                this.simpleHandler1(sender, e);
             }
         }
 
         internal void RaiseOnAfterRemoveShape(object sender, System.EventArgs e)
         {
-            if ((this.OnAfterRemoveShapeEvent != null))
+            if ((this.simpleHandler2 != null))
             {
-                this.OnAfterRemoveShapeEvent(sender, e);
+                this.simpleHandler2(sender, e);
             }
         }
 
         internal void RaiseOnAfterResizeShape(object sender, System.EventArgs e)
         {
-            if ((this.OnAfterResizeShapeEvent != null))
+            if ((this.simpleHandler3 != null))
             {
-                this.OnAfterResizeShapeEvent(sender, e);
+                this.simpleHandler3(sender, e);
             }
         }
 
         internal void RaiseOnAfterRotateShape(object sender, System.EventArgs e)
         {
-            if ((this.OnAfterRotateShapeEvent != null))
+            if ((this.simpleHandler4 != null))
             {
-                this.OnAfterRotateShapeEvent(sender, e);
+                this.simpleHandler4(sender, e);
             }
         }
 
@@ -594,9 +594,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnAfterAddShape(object sender, _DUCCUMLEvents_AfterAddShapeEvent e)
         {
-            if ((this.OnAfterAddShapeEvent != null))
+            if ((this.afterAddShapeHandler != null))
             {
-                this.OnAfterAddShapeEvent(sender, e);
+                this.afterAddShapeHandler(sender, e);
             }
         }
 
@@ -606,17 +606,17 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnBeforeRemoveShape(object sender, _DUCCUMLEvents_BeforeRemoveShapeEvent e)
         {
-            if ((this.OnBeforeRemoveShapeEvent != null))
+            if ((this.beforeRemoveShapeHandler != null))
             {
-                this.OnBeforeRemoveShapeEvent(sender, e);
+                this.beforeRemoveShapeHandler(sender, e);
             }
         }
 
         internal void RaiseOnActionDone(object sender, _DUCCUMLEvents_ActionDoneEvent e)
         {
-            if ((this.OnActionDoneEvent != null))
+            if ((this.actionDoneHandler != null))
             {
-                this.OnActionDoneEvent(sender, e);
+                this.actionDoneHandler(sender, e);
             }
         }
 
@@ -626,9 +626,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnBeforeDragShape(object sender, _DUCCUMLEvents_BeforeDragShapeEvent e)
         {
-            if ((this.OnBeforeDragShapeEvent != null))
+            if ((this.beforeDragShapeHandler != null))
             {
-                this.OnBeforeDragShapeEvent(sender, e);
+                this.beforeDragShapeHandler(sender, e);
             }
         }
 
@@ -638,9 +638,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnBeforeShapeDrop(object sender, _DUCCUMLEvents_BeforeShapeDropEvent e)
         {
-            if ((this.OnBeforeShapeDropEvent != null))
+            if ((this.beforeShapeDropHandler != null))
             {
-                this.OnBeforeShapeDropEvent(sender, e);
+                this.beforeShapeDropHandler(sender, e);
             }
         }
 
@@ -650,9 +650,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnBeforeDeleteShape(object sender, _DUCCUMLEvents_BeforeDeleteShapeEvent e)
         {
-            if ((this.OnBeforeDeleteShapeEvent != null))
+            if ((this.beforeDeleteShapeHandler != null))
             {
-                this.OnBeforeDeleteShapeEvent(sender, e);
+                this.beforeDeleteShapeHandler(sender, e);
             }
         }
 
@@ -662,9 +662,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnBeforeChangeLinkPort(object sender, _DUCCUMLEvents_BeforeChangeLinkPortEvent e)
         {
-            if ((this.OnBeforeChangeLinkPortEvent != null))
+            if ((this.beforeChangeLinkPortHandler != null))
             {
-                this.OnBeforeChangeLinkPortEvent(sender, e);
+                this.beforeChangeLinkPortHandler(sender, e);
             }
         }
 
@@ -674,9 +674,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnBeforeLinkAdded(object sender, _DUCCUMLEvents_BeforeLinkAddedEvent e)
         {
-            if ((this.OnBeforeLinkAddedEvent != null))
+            if ((this.beforeLinkAddedHandler != null))
             {
-                this.OnBeforeLinkAddedEvent(sender, e);
+                this.beforeLinkAddedHandler(sender, e);
             }
         }
 
@@ -686,9 +686,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnBeforeDrawLink(object sender, _DUCCUMLEvents_BeforeDrawLinkEvent e)
         {
-            if ((this.OnBeforeDrawLinkEvent != null))
+            if ((this.beforeDrawLinkHandler != null))
             {
-                this.OnBeforeDrawLinkEvent(sender, e);
+                this.beforeDrawLinkHandler(sender, e);
             }
         }
 
@@ -698,9 +698,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnBeforeLinkCreated(object sender, _DUCCUMLEvents_BeforeLinkCreatedEvent e)
         {
-            if ((this.OnBeforeLinkCreatedEvent != null))
+            if ((this.beforeLinkCreatedHandler != null))
             {
-                this.OnBeforeLinkCreatedEvent(sender, e);
+                this.beforeLinkCreatedHandler(sender, e);
             }
         }
 
@@ -710,49 +710,49 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnAllowEditing(object sender, _DUCCUMLEvents_AllowEditingEvent e)
         {
-            if ((this.OnAllowEditingEvent != null))
+            if ((this.allowEditingHandler != null))
             {
-                this.OnAllowEditingEvent(sender, e);
+                this.allowEditingHandler(sender, e);
             }
         }
 
         internal void RaiseOnDocModified(object sender, System.EventArgs e)
         {
-            if ((this.OnDocModifiedEvent != null))
+            if ((this.simpleHandler5 != null))
             {
-                this.OnDocModifiedEvent(sender, e);
+                this.simpleHandler5(sender, e);
             }
         }
 
         internal void RaiseOnAfterTextEnter(object sender, _DUCCUMLEvents_AfterTextEnterEvent e)
         {
-            if ((this.OnAfterTextEnterEvent != null))
+            if ((this.afterTextEnterHandler != null))
             {
-                this.OnAfterTextEnterEvent(sender, e);
+                this.afterTextEnterHandler(sender, e);
             }
         }
 
         internal void RaiseOnButtonClicked(object sender, _DUCCUMLEvents_ButtonClickedEvent e)
         {
-            if ((this.OnButtonClickedEvent != null))
+            if ((this.buttonClickedHandler != null))
             {
-                this.OnButtonClickedEvent(sender, e);
+                this.buttonClickedHandler(sender, e);
             }
         }
 
         internal void RaiseOnInitLinkShape(object sender, _DUCCUMLEvents_InitLinkShapeEvent e)
         {
-            if ((this.OnInitLinkShapeEvent != null))
+            if ((this.initLinkShapeHandler != null))
             {
-                this.OnInitLinkShapeEvent(sender, e);
+                this.initLinkShapeHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoShowProtDlgEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoShowProtDlgEventEvent != null))
+            if ((this.simpleHandler6 != null))
             {
-                this.OnDoShowProtDlgEventEvent(sender, e);
+                this.simpleHandler6(sender, e);
             }
         }
 
@@ -762,9 +762,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnBeforeDrawToImage(object sender, _DUCCUMLEvents_BeforeDrawToImageEvent e)
         {
-            if ((this.OnBeforeDrawToImageEvent != null))
+            if ((this.beforeDrawToImageHandler != null))
             {
-                this.OnBeforeDrawToImageEvent(sender, e);
+                this.beforeDrawToImageHandler(sender, e);
             }
         }
 
@@ -774,33 +774,33 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnBeforeDoubleClickOnShape(object sender, _DUCCUMLEvents_BeforeDoubleClickOnShapeEvent e)
         {
-            if ((this.OnBeforeDoubleClickOnShapeEvent != null))
+            if ((this.beforeDoubleClickOnShapeHandler != null))
             {
-                this.OnBeforeDoubleClickOnShapeEvent(sender, e);
+                this.beforeDoubleClickOnShapeHandler(sender, e);
             }
         }
 
         internal void RaiseOnButtonClickDownEvent(object sender, _DUCCUMLEvents_ButtonClickDownEventEvent e)
         {
-            if ((this.OnButtonClickDownEventEvent != null))
+            if ((this.buttonClickDownEventHandler != null))
             {
-                this.OnButtonClickDownEventEvent(sender, e);
+                this.buttonClickDownEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnRunTimeDoubleClickOnShape(object sender, _DUCCUMLEvents_RunTimeDoubleClickOnShapeEvent e)
         {
-            if ((this.OnRunTimeDoubleClickOnShapeEvent != null))
+            if ((this.runTimeDoubleClickOnShapeHandler != null))
             {
-                this.OnRunTimeDoubleClickOnShapeEvent(sender, e);
+                this.runTimeDoubleClickOnShapeHandler(sender, e);
             }
         }
 
         internal void RaiseOnRunTimeRButtonClickOnShape(object sender, _DUCCUMLEvents_RunTimeRButtonClickOnShapeEvent e)
         {
-            if ((this.OnRunTimeRButtonClickOnShapeEvent != null))
+            if ((this.runTimeRButtonClickOnShapeHandler != null))
             {
-                this.OnRunTimeRButtonClickOnShapeEvent(sender, e);
+                this.runTimeRButtonClickOnShapeHandler(sender, e);
             }
         }
 
@@ -810,281 +810,281 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnProcessKeys(object sender, _DUCCUMLEvents_ProcessKeysEvent e)
         {
-            if ((this.OnProcessKeysEvent != null))
+            if ((this.processKeysHandler != null))
             {
-                this.OnProcessKeysEvent(sender, e);
+                this.processKeysHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnActivateCanvas(object sender, _DUCCUMLEvents_OnActivateCanvasEvent e)
         {
-            if ((this.OnOnActivateCanvasEvent != null))
+            if ((this.onActivateCanvasHandler != null))
             {
-                this.OnOnActivateCanvasEvent(sender, e);
+                this.onActivateCanvasHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnCanvasDraw(object sender, _DUCCUMLEvents_OnCanvasDrawEvent e)
         {
-            if ((this.OnOnCanvasDrawEvent != null))
+            if ((this.onCanvasDrawHandler != null))
             {
-                this.OnOnCanvasDrawEvent(sender, e);
+                this.onCanvasDrawHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoStatusChange(object sender, _DUCCUMLEvents_DoStatusChangeEvent e)
         {
-            if ((this.OnDoStatusChangeEvent != null))
+            if ((this.doStatusChangeHandler != null))
             {
-                this.OnDoStatusChangeEvent(sender, e);
+                this.doStatusChangeHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoCurrentValueChange(object sender, _DUCCUMLEvents_DoCurrentValueChangeEvent e)
         {
-            if ((this.OnDoCurrentValueChangeEvent != null))
+            if ((this.doCurrentValueChangeHandler != null))
             {
-                this.OnDoCurrentValueChangeEvent(sender, e);
+                this.doCurrentValueChangeHandler(sender, e);
             }
         }
 
         internal void RaiseOnGenHMIData(object sender, _DUCCUMLEvents_GenHMIDataEvent e)
         {
-            if ((this.OnGenHMIDataEvent != null))
+            if ((this.genHMIDataHandler != null))
             {
-                this.OnGenHMIDataEvent(sender, e);
+                this.genHMIDataHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoInitialUpdate(object sender, System.EventArgs e)
         {
-            if ((this.OnDoInitialUpdateEvent != null))
+            if ((this.simpleHandler7 != null))
             {
-                this.OnDoInitialUpdateEvent(sender, e);
+                this.simpleHandler7(sender, e);
             }
         }
 
         internal void RaiseOnDoSizeCanvas(object sender, _DUCCUMLEvents_DoSizeCanvasEvent e)
         {
-            if ((this.OnDoSizeCanvasEvent != null))
+            if ((this.doSizeCanvasHandler != null))
             {
-                this.OnDoSizeCanvasEvent(sender, e);
+                this.doSizeCanvasHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoInitCreateShape(object sender, _DUCCUMLEvents_DoInitCreateShapeEvent e)
         {
-            if ((this.OnDoInitCreateShapeEvent != null))
+            if ((this.doInitCreateShapeHandler != null))
             {
-                this.OnDoInitCreateShapeEvent(sender, e);
+                this.doInitCreateShapeHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoReadData(object sender, System.EventArgs e)
         {
-            if ((this.OnDoReadDataEvent != null))
+            if ((this.simpleHandler8 != null))
             {
-                this.OnDoReadDataEvent(sender, e);
+                this.simpleHandler8(sender, e);
             }
         }
 
         internal void RaiseOnDoWriteData(object sender, _DUCCUMLEvents_DoWriteDataEvent e)
         {
-            if ((this.OnDoWriteDataEvent != null))
+            if ((this.doWriteDataHandler != null))
             {
-                this.OnDoWriteDataEvent(sender, e);
+                this.doWriteDataHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoExport(object sender, System.EventArgs e)
         {
-            if ((this.OnDoExportEvent != null))
+            if ((this.simpleHandler9 != null))
             {
-                this.OnDoExportEvent(sender, e);
+                this.simpleHandler9(sender, e);
             }
         }
 
         internal void RaiseOnDoUndo(object sender, System.EventArgs e)
         {
-            if ((this.OnDoUndoEvent != null))
+            if ((this.simpleHandler10 != null))
             {
-                this.OnDoUndoEvent(sender, e);
+                this.simpleHandler10(sender, e);
             }
         }
 
         internal void RaiseOnDoRedo(object sender, System.EventArgs e)
         {
-            if ((this.OnDoRedoEvent != null))
+            if ((this.simpleHandler11 != null))
             {
-                this.OnDoRedoEvent(sender, e);
+                this.simpleHandler11(sender, e);
             }
         }
 
         internal void RaiseOnDoCut(object sender, System.EventArgs e)
         {
-            if ((this.OnDoCutEvent != null))
+            if ((this.simpleHandler12 != null))
             {
-                this.OnDoCutEvent(sender, e);
+                this.simpleHandler12(sender, e);
             }
         }
 
         internal void RaiseOnDoCopy(object sender, System.EventArgs e)
         {
-            if ((this.OnDoCopyEvent != null))
+            if ((this.simpleHandler13 != null))
             {
-                this.OnDoCopyEvent(sender, e);
+                this.simpleHandler13(sender, e);
             }
         }
 
         internal void RaiseOnDoPaste(object sender, System.EventArgs e)
         {
-            if ((this.OnDoPasteEvent != null))
+            if ((this.simpleHandler14 != null))
             {
-                this.OnDoPasteEvent(sender, e);
+                this.simpleHandler14(sender, e);
             }
         }
 
         internal void RaiseOnDoClear(object sender, System.EventArgs e)
         {
-            if ((this.OnDoClearEvent != null))
+            if ((this.simpleHandler15 != null))
             {
-                this.OnDoClearEvent(sender, e);
+                this.simpleHandler15(sender, e);
             }
         }
 
         internal void RaiseOnDoClearAll(object sender, System.EventArgs e)
         {
-            if ((this.OnDoClearAllEvent != null))
+            if ((this.simpleHandler16 != null))
             {
-                this.OnDoClearAllEvent(sender, e);
+                this.simpleHandler16(sender, e);
             }
         }
 
         internal void RaiseOnDoSelectAll(object sender, System.EventArgs e)
         {
-            if ((this.OnDoSelectAllEvent != null))
+            if ((this.simpleHandler17 != null))
             {
-                this.OnDoSelectAllEvent(sender, e);
+                this.simpleHandler17(sender, e);
             }
         }
 
         internal void RaiseOnDoSetShowGrid(object sender, System.EventArgs e)
         {
-            if ((this.OnDoSetShowGridEvent != null))
+            if ((this.simpleHandler18 != null))
             {
-                this.OnDoSetShowGridEvent(sender, e);
+                this.simpleHandler18(sender, e);
             }
         }
 
         internal void RaiseOnDoGridPropChange(object sender, System.EventArgs e)
         {
-            if ((this.OnDoGridPropChangeEvent != null))
+            if ((this.simpleHandler19 != null))
             {
-                this.OnDoGridPropChangeEvent(sender, e);
+                this.simpleHandler19(sender, e);
             }
         }
 
         internal void RaiseOnDoSetDesignMode(object sender, System.EventArgs e)
         {
-            if ((this.OnDoSetDesignModeEvent != null))
+            if ((this.simpleHandler20 != null))
             {
-                this.OnDoSetDesignModeEvent(sender, e);
+                this.simpleHandler20(sender, e);
             }
         }
 
         internal void RaiseOnDoSetSnapToGrid(object sender, System.EventArgs e)
         {
-            if ((this.OnDoSetSnapToGridEvent != null))
+            if ((this.simpleHandler21 != null))
             {
-                this.OnDoSetSnapToGridEvent(sender, e);
+                this.simpleHandler21(sender, e);
             }
         }
 
         internal void RaiseOnDoSetGlueToHandle(object sender, System.EventArgs e)
         {
-            if ((this.OnDoSetGlueToHandleEvent != null))
+            if ((this.simpleHandler22 != null))
             {
-                this.OnDoSetGlueToHandleEvent(sender, e);
+                this.simpleHandler22(sender, e);
             }
         }
 
         internal void RaiseOnDoSetShowPort(object sender, System.EventArgs e)
         {
-            if ((this.OnDoSetShowPortEvent != null))
+            if ((this.simpleHandler23 != null))
             {
-                this.OnDoSetShowPortEvent(sender, e);
+                this.simpleHandler23(sender, e);
             }
         }
 
         internal void RaiseOnDoZoomPercent(object sender, _DUCCUMLEvents_DoZoomPercentEvent e)
         {
-            if ((this.OnDoZoomPercentEvent != null))
+            if ((this.doZoomPercentHandler != null))
             {
-                this.OnDoZoomPercentEvent(sender, e);
+                this.doZoomPercentHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoZoomIn(object sender, System.EventArgs e)
         {
-            if ((this.OnDoZoomInEvent != null))
+            if ((this.simpleHandler24 != null))
             {
-                this.OnDoZoomInEvent(sender, e);
+                this.simpleHandler24(sender, e);
             }
         }
 
         internal void RaiseOnDoZoomOut(object sender, System.EventArgs e)
         {
-            if ((this.OnDoZoomOutEvent != null))
+            if ((this.simpleHandler25 != null))
             {
-                this.OnDoZoomOutEvent(sender, e);
+                this.simpleHandler25(sender, e);
             }
         }
 
         internal void RaiseOnDoZoomToFitPage(object sender, System.EventArgs e)
         {
-            if ((this.OnDoZoomToFitPageEvent != null))
+            if ((this.simpleHandler26 != null))
             {
-                this.OnDoZoomToFitPageEvent(sender, e);
+                this.simpleHandler26(sender, e);
             }
         }
 
         internal void RaiseOnDoZoomToFitPageHeight(object sender, System.EventArgs e)
         {
-            if ((this.OnDoZoomToFitPageHeightEvent != null))
+            if ((this.simpleHandler27 != null))
             {
-                this.OnDoZoomToFitPageHeightEvent(sender, e);
+                this.simpleHandler27(sender, e);
             }
         }
 
         internal void RaiseOnDoZoomToFitPageWidth(object sender, System.EventArgs e)
         {
-            if ((this.OnDoZoomToFitPageWidthEvent != null))
+            if ((this.simpleHandler28 != null))
             {
-                this.OnDoZoomToFitPageWidthEvent(sender, e);
+                this.simpleHandler28(sender, e);
             }
         }
 
         internal void RaiseOnDoZoomToFitSelect(object sender, System.EventArgs e)
         {
-            if ((this.OnDoZoomToFitSelectEvent != null))
+            if ((this.simpleHandler29 != null))
             {
-                this.OnDoZoomToFitSelectEvent(sender, e);
+                this.simpleHandler29(sender, e);
             }
         }
 
         internal void RaiseOnDoZoomToRect(object sender, _DUCCUMLEvents_DoZoomToRectEvent e)
         {
-            if ((this.OnDoZoomToRectEvent != null))
+            if ((this.doZoomToRectHandler != null))
             {
-                this.OnDoZoomToRectEvent(sender, e);
+                this.doZoomToRectHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoZoomToSelection(object sender, System.EventArgs e)
         {
-            if ((this.OnDoZoomToSelectionEvent != null))
+            if ((this.simpleHandler30 != null))
             {
-                this.OnDoZoomToSelectionEvent(sender, e);
+                this.simpleHandler30(sender, e);
             }
         }
 
@@ -1094,9 +1094,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoShowHeaderAndFooterDlgEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoShowHeaderAndFooterDlgEventEvent != null))
+            if ((this.simpleHandler31 != null))
             {
-                this.OnDoShowHeaderAndFooterDlgEventEvent(sender, e);
+                this.simpleHandler31(sender, e);
             }
         }
 
@@ -1106,9 +1106,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoShowTextDlgEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoShowTextDlgEventEvent != null))
+            if ((this.simpleHandler32 != null))
             {
-                this.OnDoShowTextDlgEventEvent(sender, e);
+                this.simpleHandler32(sender, e);
             }
         }
 
@@ -1118,9 +1118,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoShowBulletsDlgEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoShowBulletsDlgEventEvent != null))
+            if ((this.simpleHandler33 != null))
             {
-                this.OnDoShowBulletsDlgEventEvent(sender, e);
+                this.simpleHandler33(sender, e);
             }
         }
 
@@ -1130,9 +1130,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoShowLineDlgEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoShowLineDlgEventEvent != null))
+            if ((this.simpleHandler34 != null))
             {
-                this.OnDoShowLineDlgEventEvent(sender, e);
+                this.simpleHandler34(sender, e);
             }
         }
 
@@ -1142,9 +1142,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoShowFillDlgEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoShowFillDlgEventEvent != null))
+            if ((this.simpleHandler35 != null))
             {
-                this.OnDoShowFillDlgEventEvent(sender, e);
+                this.simpleHandler35(sender, e);
             }
         }
 
@@ -1154,9 +1154,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoShowShadowDlgEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoShowShadowDlgEventEvent != null))
+            if ((this.simpleHandler36 != null))
             {
-                this.OnDoShowShadowDlgEventEvent(sender, e);
+                this.simpleHandler36(sender, e);
             }
         }
 
@@ -1166,9 +1166,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoShowEventDlgEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoShowEventDlgEventEvent != null))
+            if ((this.simpleHandler37 != null))
             {
-                this.OnDoShowEventDlgEventEvent(sender, e);
+                this.simpleHandler37(sender, e);
             }
         }
 
@@ -1178,9 +1178,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoShowCustomDlgEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoShowCustomDlgEventEvent != null))
+            if ((this.simpleHandler38 != null))
             {
-                this.OnDoShowCustomDlgEventEvent(sender, e);
+                this.simpleHandler38(sender, e);
             }
         }
 
@@ -1191,137 +1191,137 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoDrawSelectEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawSelectEventEvent != null))
+            if ((this.simpleHandler39 != null))
             {
-                this.OnDoDrawSelectEventEvent(sender, e);
+                this.simpleHandler39(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawLineEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawLineEventEvent != null))
+            if ((this.simpleHandler40 != null))
             {
-                this.OnDoDrawLineEventEvent(sender, e);
+                this.simpleHandler40(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawArrowLineEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawArrowLineEventEvent != null))
+            if ((this.simpleHandler41 != null))
             {
-                this.OnDoDrawArrowLineEventEvent(sender, e);
+                this.simpleHandler41(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawCrossLineEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawCrossLineEventEvent != null))
+            if ((this.simpleHandler42 != null))
             {
-                this.OnDoDrawCrossLineEventEvent(sender, e);
+                this.simpleHandler42(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawArrowBezierLineEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawArrowBezierLineEventEvent != null))
+            if ((this.simpleHandler43 != null))
             {
-                this.OnDoDrawArrowBezierLineEventEvent(sender, e);
+                this.simpleHandler43(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawDimLineEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawDimLineEventEvent != null))
+            if ((this.simpleHandler44 != null))
             {
-                this.OnDoDrawDimLineEventEvent(sender, e);
+                this.simpleHandler44(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawFreeLineEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawFreeLineEventEvent != null))
+            if ((this.simpleHandler45 != null))
             {
-                this.OnDoDrawFreeLineEventEvent(sender, e);
+                this.simpleHandler45(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawFreeCloseLineEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawFreeCloseLineEventEvent != null))
+            if ((this.simpleHandler46 != null))
             {
-                this.OnDoDrawFreeCloseLineEventEvent(sender, e);
+                this.simpleHandler46(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawPolyLineEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawPolyLineEventEvent != null))
+            if ((this.simpleHandler47 != null))
             {
-                this.OnDoDrawPolyLineEventEvent(sender, e);
+                this.simpleHandler47(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawPolygonEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawPolygonEventEvent != null))
+            if ((this.simpleHandler48 != null))
             {
-                this.OnDoDrawPolygonEventEvent(sender, e);
+                this.simpleHandler48(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawEllipseEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawEllipseEventEvent != null))
+            if ((this.simpleHandler49 != null))
             {
-                this.OnDoDrawEllipseEventEvent(sender, e);
+                this.simpleHandler49(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawRectangleEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawRectangleEventEvent != null))
+            if ((this.simpleHandler50 != null))
             {
-                this.OnDoDrawRectangleEventEvent(sender, e);
+                this.simpleHandler50(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawRoundRectEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawRoundRectEventEvent != null))
+            if ((this.simpleHandler51 != null))
             {
-                this.OnDoDrawRoundRectEventEvent(sender, e);
+                this.simpleHandler51(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawCloseBezierEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawCloseBezierEventEvent != null))
+            if ((this.simpleHandler52 != null))
             {
-                this.OnDoDrawCloseBezierEventEvent(sender, e);
+                this.simpleHandler52(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawBezierLineEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawBezierLineEventEvent != null))
+            if ((this.simpleHandler53 != null))
             {
-                this.OnDoDrawBezierLineEventEvent(sender, e);
+                this.simpleHandler53(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawStaticEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawStaticEventEvent != null))
+            if ((this.simpleHandler54 != null))
             {
-                this.OnDoDrawStaticEventEvent(sender, e);
+                this.simpleHandler54(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawButtonEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawButtonEventEvent != null))
+            if ((this.simpleHandler55 != null))
             {
-                this.OnDoDrawButtonEventEvent(sender, e);
+                this.simpleHandler55(sender, e);
             }
         }
 
@@ -1331,65 +1331,65 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoDrawImage(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawImageEvent != null))
+            if ((this.simpleHandler56 != null))
             {
-                this.OnDoDrawImageEvent(sender, e);
+                this.simpleHandler56(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawPortEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawPortEventEvent != null))
+            if ((this.simpleHandler57 != null))
             {
-                this.OnDoDrawPortEventEvent(sender, e);
+                this.simpleHandler57(sender, e);
             }
         }
 
         internal void RaiseOnDrawCustomRectEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDrawCustomRectEventEvent != null))
+            if ((this.simpleHandler58 != null))
             {
-                this.OnDrawCustomRectEventEvent(sender, e);
+                this.simpleHandler58(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawLinkNormalEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawLinkNormalEventEvent != null))
+            if ((this.simpleHandler59 != null))
             {
-                this.OnDoDrawLinkNormalEventEvent(sender, e);
+                this.simpleHandler59(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawLinkUpRightEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawLinkUpRightEventEvent != null))
+            if ((this.simpleHandler60 != null))
             {
-                this.OnDoDrawLinkUpRightEventEvent(sender, e);
+                this.simpleHandler60(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawCornerLinkEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawCornerLinkEventEvent != null))
+            if ((this.simpleHandler61 != null))
             {
-                this.OnDoDrawCornerLinkEventEvent(sender, e);
+                this.simpleHandler61(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawBezierLinkEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawBezierLinkEventEvent != null))
+            if ((this.simpleHandler62 != null))
             {
-                this.OnDoDrawBezierLinkEventEvent(sender, e);
+                this.simpleHandler62(sender, e);
             }
         }
 
         internal void RaiseOnDoRotateEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoRotateEventEvent != null))
+            if ((this.simpleHandler63 != null))
             {
-                this.OnDoRotateEventEvent(sender, e);
+                this.simpleHandler63(sender, e);
             }
         }
 
@@ -1400,33 +1400,33 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnRotateAngleEvent(object sender, _DUCCUMLEvents_RotateAngleEvent e)
         {
-            if ((this.OnRotateAngleEventEvent != null))
+            if ((this.rotateAngleHandler != null))
             {
-                this.OnRotateAngleEventEvent(sender, e);
+                this.rotateAngleHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoCmdAutoPanEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoCmdAutoPanEventEvent != null))
+            if ((this.simpleHandler64 != null))
             {
-                this.OnDoCmdAutoPanEventEvent(sender, e);
+                this.simpleHandler64(sender, e);
             }
         }
 
         internal void RaiseOnDoEditSpotEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoEditSpotEventEvent != null))
+            if ((this.simpleHandler65 != null))
             {
-                this.OnDoEditSpotEventEvent(sender, e);
+                this.simpleHandler65(sender, e);
             }
         }
 
         internal void RaiseOnSetModifiedFlagEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnSetModifiedFlagEventEvent != null))
+            if ((this.simpleHandler66 != null))
             {
-                this.OnSetModifiedFlagEventEvent(sender, e);
+                this.simpleHandler66(sender, e);
             }
         }
 
@@ -1436,9 +1436,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoHitTest(object sender, _DUCCUMLEvents_DoHitTestEvent e)
         {
-            if ((this.OnDoHitTestEvent != null))
+            if ((this.doHitTestHandler != null))
             {
-                this.OnDoHitTestEvent(sender, e);
+                this.doHitTestHandler(sender, e);
             }
         }
 
@@ -1448,81 +1448,81 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoHitTestPort(object sender, _DUCCUMLEvents_DoHitTestPortEvent e)
         {
-            if ((this.OnDoHitTestPortEvent != null))
+            if ((this.doHitTestPortHandler != null))
             {
-                this.OnDoHitTestPortEvent(sender, e);
+                this.doHitTestPortHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoOnPrepareDC(object sender, System.EventArgs e)
         {
-            if ((this.OnDoOnPrepareDCEvent != null))
+            if ((this.simpleHandler67 != null))
             {
-                this.OnDoOnPrepareDCEvent(sender, e);
+                this.simpleHandler67(sender, e);
             }
         }
 
         internal void RaiseOnDoLButtonDown(object sender, _DUCCUMLEvents_DoLButtonDownEvent e)
         {
-            if ((this.OnDoLButtonDownEvent != null))
+            if ((this.doLButtonDownHandler != null))
             {
-                this.OnDoLButtonDownEvent(sender, e);
+                this.doLButtonDownHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoLButtonUp(object sender, _DUCCUMLEvents_DoLButtonUpEvent e)
         {
-            if ((this.OnDoLButtonUpEvent != null))
+            if ((this.doLButtonUpHandler != null))
             {
-                this.OnDoLButtonUpEvent(sender, e);
+                this.doLButtonUpHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoLButtonDblClk(object sender, _DUCCUMLEvents_DoLButtonDblClkEvent e)
         {
-            if ((this.OnDoLButtonDblClkEvent != null))
+            if ((this.doLButtonDblClkHandler != null))
             {
-                this.OnDoLButtonDblClkEvent(sender, e);
+                this.doLButtonDblClkHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoMouseMove(object sender, _DUCCUMLEvents_DoMouseMoveEvent e)
         {
-            if ((this.OnDoMouseMoveEvent != null))
+            if ((this.doMouseMoveHandler != null))
             {
-                this.OnDoMouseMoveEvent(sender, e);
+                this.doMouseMoveHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoRButtonDblClk(object sender, _DUCCUMLEvents_DoRButtonDblClkEvent e)
         {
-            if ((this.OnDoRButtonDblClkEvent != null))
+            if ((this.doRButtonDblClkHandler != null))
             {
-                this.OnDoRButtonDblClkEvent(sender, e);
+                this.doRButtonDblClkHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoRButtonDown(object sender, _DUCCUMLEvents_DoRButtonDownEvent e)
         {
-            if ((this.OnDoRButtonDownEvent != null))
+            if ((this.doRButtonDownHandler != null))
             {
-                this.OnDoRButtonDownEvent(sender, e);
+                this.doRButtonDownHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoRButtonUp(object sender, _DUCCUMLEvents_DoRButtonUpEvent e)
         {
-            if ((this.OnDoRButtonUpEvent != null))
+            if ((this.doRButtonUpHandler != null))
             {
-                this.OnDoRButtonUpEvent(sender, e);
+                this.doRButtonUpHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoSize(object sender, _DUCCUMLEvents_DoSizeEvent e)
         {
-            if ((this.OnDoSizeEvent != null))
+            if ((this.doSizeHandler != null))
             {
-                this.OnDoSizeEvent(sender, e);
+                this.doSizeHandler(sender, e);
             }
         }
 
@@ -1532,25 +1532,25 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoContextMenu(object sender, _DUCCUMLEvents_DoContextMenuEvent e)
         {
-            if ((this.OnDoContextMenuEvent != null))
+            if ((this.doContextMenuHandler != null))
             {
-                this.OnDoContextMenuEvent(sender, e);
+                this.doContextMenuHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawTableEvent(object sender, System.EventArgs e)
         {
-            if ((this.OnDoDrawTableEventEvent != null))
+            if ((this.simpleHandler68 != null))
             {
-                this.OnDoDrawTableEventEvent(sender, e);
+                this.simpleHandler68(sender, e);
             }
         }
 
         internal void RaiseOnOnContextClickBackground(object sender, _DUCCUMLEvents_OnContextClickBackgroundEvent e)
         {
-            if ((this.OnOnContextClickBackgroundEvent != null))
+            if ((this.onContextClickBackgroundHandler != null))
             {
-                this.OnOnContextClickBackgroundEvent(sender, e);
+                this.onContextClickBackgroundHandler(sender, e);
             }
         }
     }

@@ -14,7 +14,7 @@ namespace AxVelvaTro {
             add {
                 // The field is read once up front. Later passes reuse the value returned by
                 // CompareExchange, so the field is not read again.
-                System.EventHandler h6 = this.v;
+                System.EventHandler h6 = this.simpleHandler1;
                 System.EventHandler h7;
                 // No lock is taken. Each pass builds a new combined list from a snapshot and tries
                 // to publish it atomically. Delegates are immutable, so readers that already hold
@@ -30,12 +30,12 @@ namespace AxVelvaTro {
                     // call returns that newer list instead, and the loop retries against it, so
                     // neither change is lost. A plain "field += value" could drop one of two
                     // racing updates.
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.v, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler1, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                System.EventHandler h6 = this.v;
+                System.EventHandler h6 = this.simpleHandler1;
                 System.EventHandler h7;
                 // This loop has the same shape as the add loop. The difference is that each retry
                 // removes from the newest snapshot, so a handler that was added concurrently is
@@ -49,7 +49,7 @@ namespace AxVelvaTro {
                     System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Remove(h7, value)));
                     // Removing the only handler returns null. A later raise must therefore check
                     // for null before invoking.
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.v, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler1, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -61,19 +61,19 @@ namespace AxVelvaTro {
         /// </summary>
         public event System.EventHandler AfterRemoveShape {
             add {
-                System.EventHandler h6 = this.w;
+                System.EventHandler h6 = this.simpleHandler2;
                 System.EventHandler h7;
                 do {
                     h7 = h6;
                     // If two threads add handlers here at the same moment, both end up in the list
                     // in the order their swaps succeeded. One of the threads loops once more.
                     System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.w, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler2, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                System.EventHandler h6 = this.w;
+                System.EventHandler h6 = this.simpleHandler2;
                 System.EventHandler h7;
                 do {
                     h7 = h6;
@@ -81,7 +81,7 @@ namespace AxVelvaTro {
                     // The field is updated only when the result of Remove is published. Handlers
                     // that are already being invoked from an older snapshot still run for that
                     // raise.
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.w, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler2, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -91,22 +91,22 @@ namespace AxVelvaTro {
             add {
                 // Only the snapshot is copied here. The field can change under this line, and the
                 // check in the loop condition catches that.
-                System.EventHandler h6 = this.z;
+                System.EventHandler h6 = this.simpleHandler3;
                 System.EventHandler h7;
                 do {
                     h7 = h6;
                     System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.z, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler3, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                System.EventHandler h6 = this.z;
+                System.EventHandler h6 = this.simpleHandler3;
                 System.EventHandler h7;
                 do {
                     h7 = h6;
                     System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.z, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler3, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -116,22 +116,22 @@ namespace AxVelvaTro {
             add {
                 // Combining onto a null snapshot gives the value itself. The first subscriber
                 // therefore needs no special case.
-                System.EventHandler h6 = this.aa;
+                System.EventHandler h6 = this.simpleHandler4;
                 System.EventHandler h7;
                 do {
                     h7 = h6;
                     System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.aa, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler4, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                System.EventHandler h6 = this.aa;
+                System.EventHandler h6 = this.simpleHandler4;
                 System.EventHandler h7;
                 do {
                     h7 = h6;
                     System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.aa, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler4, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -143,24 +143,24 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_AfterAddShapeEventHandler AfterAddShape {
             add {
-                _DUCCUMLEvents_AfterAddShapeEventHandler h6 = this.ab;
+                _DUCCUMLEvents_AfterAddShapeEventHandler h6 = this.afterAddShapeHandler;
                 _DUCCUMLEvents_AfterAddShapeEventHandler h7;
                 do {
                     h7 = h6;
                     // This cast cannot fail when h7 and value share the handler type, because
                     // Combine keeps the type of its operands.
                     _DUCCUMLEvents_AfterAddShapeEventHandler h8 = ((_DUCCUMLEvents_AfterAddShapeEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ab, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterAddShapeHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                _DUCCUMLEvents_AfterAddShapeEventHandler h6 = this.ab;
+                _DUCCUMLEvents_AfterAddShapeEventHandler h6 = this.afterAddShapeHandler;
                 _DUCCUMLEvents_AfterAddShapeEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_AfterAddShapeEventHandler h8 = ((_DUCCUMLEvents_AfterAddShapeEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ab, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterAddShapeHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -172,7 +172,7 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_BeforeRemoveShapeEventHandler BeforeRemoveShape {
             add {
-                _DUCCUMLEvents_BeforeRemoveShapeEventHandler h6 = this.ac;
+                _DUCCUMLEvents_BeforeRemoveShapeEventHandler h6 = this.beforeRemoveShapeHandler;
                 _DUCCUMLEvents_BeforeRemoveShapeEventHandler h7;
                 do {
                     h7 = h6;
@@ -180,17 +180,17 @@ namespace AxVelvaTro {
                     // type carry a result back, each later handler sees what the earlier ones
                     // left.
                     _DUCCUMLEvents_BeforeRemoveShapeEventHandler h8 = ((_DUCCUMLEvents_BeforeRemoveShapeEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ac, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeRemoveShapeHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                _DUCCUMLEvents_BeforeRemoveShapeEventHandler h6 = this.ac;
+                _DUCCUMLEvents_BeforeRemoveShapeEventHandler h6 = this.beforeRemoveShapeHandler;
                 _DUCCUMLEvents_BeforeRemoveShapeEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_BeforeRemoveShapeEventHandler h8 = ((_DUCCUMLEvents_BeforeRemoveShapeEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ac, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeRemoveShapeHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -202,22 +202,22 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_ActionDoneEventHandler ActionDone {
             add {
-                _DUCCUMLEvents_ActionDoneEventHandler h6 = this.ad;
+                _DUCCUMLEvents_ActionDoneEventHandler h6 = this.actionDoneHandler;
                 _DUCCUMLEvents_ActionDoneEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_ActionDoneEventHandler h8 = ((_DUCCUMLEvents_ActionDoneEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ad, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.actionDoneHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                _DUCCUMLEvents_ActionDoneEventHandler h6 = this.ad;
+                _DUCCUMLEvents_ActionDoneEventHandler h6 = this.actionDoneHandler;
                 _DUCCUMLEvents_ActionDoneEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_ActionDoneEventHandler h8 = ((_DUCCUMLEvents_ActionDoneEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ad, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.actionDoneHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -229,22 +229,22 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_BeforeDragShapeEventHandler BeforeDragShape {
             add {
-                _DUCCUMLEvents_BeforeDragShapeEventHandler h6 = this.ae;
+                _DUCCUMLEvents_BeforeDragShapeEventHandler h6 = this.beforeDragShapeHandler;
                 _DUCCUMLEvents_BeforeDragShapeEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_BeforeDragShapeEventHandler h8 = ((_DUCCUMLEvents_BeforeDragShapeEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ae, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeDragShapeHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                _DUCCUMLEvents_BeforeDragShapeEventHandler h6 = this.ae;
+                _DUCCUMLEvents_BeforeDragShapeEventHandler h6 = this.beforeDragShapeHandler;
                 _DUCCUMLEvents_BeforeDragShapeEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_BeforeDragShapeEventHandler h8 = ((_DUCCUMLEvents_BeforeDragShapeEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ae, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeDragShapeHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -256,22 +256,22 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_BeforeShapeDropEventHandler BeforeShapeDrop {
             add {
-                _DUCCUMLEvents_BeforeShapeDropEventHandler h6 = this.af;
+                _DUCCUMLEvents_BeforeShapeDropEventHandler h6 = this.beforeShapeDropHandler;
                 _DUCCUMLEvents_BeforeShapeDropEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_BeforeShapeDropEventHandler h8 = ((_DUCCUMLEvents_BeforeShapeDropEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.af, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeShapeDropHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                _DUCCUMLEvents_BeforeShapeDropEventHandler h6 = this.af;
+                _DUCCUMLEvents_BeforeShapeDropEventHandler h6 = this.beforeShapeDropHandler;
                 _DUCCUMLEvents_BeforeShapeDropEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_BeforeShapeDropEventHandler h8 = ((_DUCCUMLEvents_BeforeShapeDropEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.af, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeShapeDropHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -282,22 +282,22 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_BeforeDeleteShapeEventHandler BeforeDeleteShape {
             add {
-                _DUCCUMLEvents_BeforeDeleteShapeEventHandler h6 = this.ag;
+                _DUCCUMLEvents_BeforeDeleteShapeEventHandler h6 = this.beforeDeleteShapeHandler;
                 _DUCCUMLEvents_BeforeDeleteShapeEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_BeforeDeleteShapeEventHandler h8 = ((_DUCCUMLEvents_BeforeDeleteShapeEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ag, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeDeleteShapeHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                _DUCCUMLEvents_BeforeDeleteShapeEventHandler h6 = this.ag;
+                _DUCCUMLEvents_BeforeDeleteShapeEventHandler h6 = this.beforeDeleteShapeHandler;
                 _DUCCUMLEvents_BeforeDeleteShapeEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_BeforeDeleteShapeEventHandler h8 = ((_DUCCUMLEvents_BeforeDeleteShapeEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ag, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeDeleteShapeHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -309,22 +309,22 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_BeforeChangeLinkPortEventHandler BeforeChangeLinkPort {
             add {
-                _DUCCUMLEvents_BeforeChangeLinkPortEventHandler h6 = this.ah;
+                _DUCCUMLEvents_BeforeChangeLinkPortEventHandler h6 = this.beforeChangeLinkPortHandler;
                 _DUCCUMLEvents_BeforeChangeLinkPortEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_BeforeChangeLinkPortEventHandler h8 = ((_DUCCUMLEvents_BeforeChangeLinkPortEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ah, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeChangeLinkPortHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                _DUCCUMLEvents_BeforeChangeLinkPortEventHandler h6 = this.ah;
+                _DUCCUMLEvents_BeforeChangeLinkPortEventHandler h6 = this.beforeChangeLinkPortHandler;
                 _DUCCUMLEvents_BeforeChangeLinkPortEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_BeforeChangeLinkPortEventHandler h8 = ((_DUCCUMLEvents_BeforeChangeLinkPortEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ah, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeChangeLinkPortHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -335,22 +335,22 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_BeforeLinkAddedEventHandler BeforeLinkAdded {
             add {
-                _DUCCUMLEvents_BeforeLinkAddedEventHandler h6 = this.ai;
+                _DUCCUMLEvents_BeforeLinkAddedEventHandler h6 = this.beforeLinkAddedHandler;
                 _DUCCUMLEvents_BeforeLinkAddedEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_BeforeLinkAddedEventHandler h8 = ((_DUCCUMLEvents_BeforeLinkAddedEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ai, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeLinkAddedHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                _DUCCUMLEvents_BeforeLinkAddedEventHandler h6 = this.ai;
+                _DUCCUMLEvents_BeforeLinkAddedEventHandler h6 = this.beforeLinkAddedHandler;
                 _DUCCUMLEvents_BeforeLinkAddedEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_BeforeLinkAddedEventHandler h8 = ((_DUCCUMLEvents_BeforeLinkAddedEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ai, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeLinkAddedHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -361,22 +361,22 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_BeforeDrawLinkEventHandler BeforeDrawLink {
             add {
-                _DUCCUMLEvents_BeforeDrawLinkEventHandler h6 = this.aj;
+                _DUCCUMLEvents_BeforeDrawLinkEventHandler h6 = this.beforeDrawLinkHandler;
                 _DUCCUMLEvents_BeforeDrawLinkEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_BeforeDrawLinkEventHandler h8 = ((_DUCCUMLEvents_BeforeDrawLinkEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.aj, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeDrawLinkHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                _DUCCUMLEvents_BeforeDrawLinkEventHandler h6 = this.aj;
+                _DUCCUMLEvents_BeforeDrawLinkEventHandler h6 = this.beforeDrawLinkHandler;
                 _DUCCUMLEvents_BeforeDrawLinkEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_BeforeDrawLinkEventHandler h8 = ((_DUCCUMLEvents_BeforeDrawLinkEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.aj, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeDrawLinkHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -387,22 +387,22 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_BeforeLinkCreatedEventHandler BeforeLinkCreated {
             add {
-                _DUCCUMLEvents_BeforeLinkCreatedEventHandler h6 = this.ak;
+                _DUCCUMLEvents_BeforeLinkCreatedEventHandler h6 = this.beforeLinkCreatedHandler;
                 _DUCCUMLEvents_BeforeLinkCreatedEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_BeforeLinkCreatedEventHandler h8 = ((_DUCCUMLEvents_BeforeLinkCreatedEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ak, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeLinkCreatedHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                _DUCCUMLEvents_BeforeLinkCreatedEventHandler h6 = this.ak;
+                _DUCCUMLEvents_BeforeLinkCreatedEventHandler h6 = this.beforeLinkCreatedHandler;
                 _DUCCUMLEvents_BeforeLinkCreatedEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_BeforeLinkCreatedEventHandler h8 = ((_DUCCUMLEvents_BeforeLinkCreatedEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ak, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeLinkCreatedHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -413,22 +413,22 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_AllowEditingEventHandler AllowEditing {
             add {
-                _DUCCUMLEvents_AllowEditingEventHandler h6 = this.al;
+                _DUCCUMLEvents_AllowEditingEventHandler h6 = this.allowEditingHandler;
                 _DUCCUMLEvents_AllowEditingEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_AllowEditingEventHandler h8 = ((_DUCCUMLEvents_AllowEditingEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.al, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.allowEditingHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                _DUCCUMLEvents_AllowEditingEventHandler h6 = this.al;
+                _DUCCUMLEvents_AllowEditingEventHandler h6 = this.allowEditingHandler;
                 _DUCCUMLEvents_AllowEditingEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_AllowEditingEventHandler h8 = ((_DUCCUMLEvents_AllowEditingEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.al, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.allowEditingHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -439,22 +439,22 @@ namespace AxVelvaTro {
         /// </summary>
         public event System.EventHandler DocModified {
             add {
-                System.EventHandler h6 = this.am;
+                System.EventHandler h6 = this.simpleHandler5;
                 System.EventHandler h7;
                 do {
                     h7 = h6;
                     System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.am, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler5, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                System.EventHandler h6 = this.am;
+                System.EventHandler h6 = this.simpleHandler5;
                 System.EventHandler h7;
                 do {
                     h7 = h6;
                     System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.am, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler5, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -465,22 +465,22 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_AfterTextEnterEventHandler AfterTextEnter {
             add {
-                _DUCCUMLEvents_AfterTextEnterEventHandler h6 = this.an;
+                _DUCCUMLEvents_AfterTextEnterEventHandler h6 = this.afterTextEnterHandler;
                 _DUCCUMLEvents_AfterTextEnterEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_AfterTextEnterEventHandler h8 = ((_DUCCUMLEvents_AfterTextEnterEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.an, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterTextEnterHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                _DUCCUMLEvents_AfterTextEnterEventHandler h6 = this.an;
+                _DUCCUMLEvents_AfterTextEnterEventHandler h6 = this.afterTextEnterHandler;
                 _DUCCUMLEvents_AfterTextEnterEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_AfterTextEnterEventHandler h8 = ((_DUCCUMLEvents_AfterTextEnterEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.an, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterTextEnterHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -491,22 +491,22 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_ButtonClickedEventHandler ButtonClicked {
             add {
-                _DUCCUMLEvents_ButtonClickedEventHandler h6 = this.ao;
+                _DUCCUMLEvents_ButtonClickedEventHandler h6 = this.buttonClickedHandler;
                 _DUCCUMLEvents_ButtonClickedEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_ButtonClickedEventHandler h8 = ((_DUCCUMLEvents_ButtonClickedEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ao, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.buttonClickedHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                _DUCCUMLEvents_ButtonClickedEventHandler h6 = this.ao;
+                _DUCCUMLEvents_ButtonClickedEventHandler h6 = this.buttonClickedHandler;
                 _DUCCUMLEvents_ButtonClickedEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_ButtonClickedEventHandler h8 = ((_DUCCUMLEvents_ButtonClickedEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ao, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.buttonClickedHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -517,22 +517,22 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_InitLinkShapeEventHandler InitLinkShape {
             add {
-                _DUCCUMLEvents_InitLinkShapeEventHandler h6 = this.ap;
+                _DUCCUMLEvents_InitLinkShapeEventHandler h6 = this.initLinkShapeHandler;
                 _DUCCUMLEvents_InitLinkShapeEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_InitLinkShapeEventHandler h8 = ((_DUCCUMLEvents_InitLinkShapeEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ap, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.initLinkShapeHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                _DUCCUMLEvents_InitLinkShapeEventHandler h6 = this.ap;
+                _DUCCUMLEvents_InitLinkShapeEventHandler h6 = this.initLinkShapeHandler;
                 _DUCCUMLEvents_InitLinkShapeEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_InitLinkShapeEventHandler h8 = ((_DUCCUMLEvents_InitLinkShapeEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ap, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.initLinkShapeHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -543,22 +543,22 @@ namespace AxVelvaTro {
         /// </summary>
         public event System.EventHandler DoShowProtDlgEvent {
             add {
-                System.EventHandler h6 = this.aq;
+                System.EventHandler h6 = this.simpleHandler6;
                 System.EventHandler h7;
                 do {
                     h7 = h6;
                     System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.aq, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler6, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                System.EventHandler h6 = this.aq;
+                System.EventHandler h6 = this.simpleHandler6;
                 System.EventHandler h7;
                 do {
                     h7 = h6;
                     System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.aq, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler6, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -569,22 +569,22 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_BeforeDrawToImageEventHandler BeforeDrawToImage {
             add {
-                _DUCCUMLEvents_BeforeDrawToImageEventHandler h6 = this.ar;
+                _DUCCUMLEvents_BeforeDrawToImageEventHandler h6 = this.beforeDrawToImageHandler;
                 _DUCCUMLEvents_BeforeDrawToImageEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_BeforeDrawToImageEventHandler h8 = ((_DUCCUMLEvents_BeforeDrawToImageEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ar, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeDrawToImageHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                _DUCCUMLEvents_BeforeDrawToImageEventHandler h6 = this.ar;
+                _DUCCUMLEvents_BeforeDrawToImageEventHandler h6 = this.beforeDrawToImageHandler;
                 _DUCCUMLEvents_BeforeDrawToImageEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_BeforeDrawToImageEventHandler h8 = ((_DUCCUMLEvents_BeforeDrawToImageEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ar, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeDrawToImageHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -595,22 +595,22 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler BeforeDoubleClickOnShape {
             add {
-                _DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler h6 = this.at;
+                _DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler h6 = this.beforeDoubleClickOnShapeHandler;
                 _DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler h8 = ((_DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.at, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeDoubleClickOnShapeHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                _DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler h6 = this.at;
+                _DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler h6 = this.beforeDoubleClickOnShapeHandler;
                 _DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler h8 = ((_DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.at, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeDoubleClickOnShapeHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -621,22 +621,22 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_ButtonClickDownEventEventHandler ButtonClickDownEvent {
             add {
-                _DUCCUMLEvents_ButtonClickDownEventEventHandler h6 = this.au;
+                _DUCCUMLEvents_ButtonClickDownEventEventHandler h6 = this.buttonClickDownEventHandler;
                 _DUCCUMLEvents_ButtonClickDownEventEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_ButtonClickDownEventEventHandler h8 = ((_DUCCUMLEvents_ButtonClickDownEventEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.au, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.buttonClickDownEventHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                _DUCCUMLEvents_ButtonClickDownEventEventHandler h6 = this.au;
+                _DUCCUMLEvents_ButtonClickDownEventEventHandler h6 = this.buttonClickDownEventHandler;
                 _DUCCUMLEvents_ButtonClickDownEventEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_ButtonClickDownEventEventHandler h8 = ((_DUCCUMLEvents_ButtonClickDownEventEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.au, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.buttonClickDownEventHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -647,22 +647,22 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler RunTimeDoubleClickOnShape {
             add {
-                _DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler h6 = this.av;
+                _DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler h6 = this.runTimeDoubleClickOnShapeHandler;
                 _DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler h8 = ((_DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.av, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.runTimeDoubleClickOnShapeHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                _DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler h6 = this.av;
+                _DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler h6 = this.runTimeDoubleClickOnShapeHandler;
                 _DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler h8 = ((_DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.av, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.runTimeDoubleClickOnShapeHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -673,22 +673,22 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler RunTimeRButtonClickOnShape {
             add {
-                _DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler h6 = this.aw;
+                _DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler h6 = this.runTimeRButtonClickOnShapeHandler;
                 _DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler h8 = ((_DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.aw, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.runTimeRButtonClickOnShapeHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                _DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler h6 = this.aw;
+                _DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler h6 = this.runTimeRButtonClickOnShapeHandler;
                 _DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler h8 = ((_DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.aw, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.runTimeRButtonClickOnShapeHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -700,22 +700,22 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_ProcessKeysEventHandler ProcessKeys {
             add {
-                _DUCCUMLEvents_ProcessKeysEventHandler h6 = this.ax;
+                _DUCCUMLEvents_ProcessKeysEventHandler h6 = this.processKeysHandler;
                 _DUCCUMLEvents_ProcessKeysEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_ProcessKeysEventHandler h8 = ((_DUCCUMLEvents_ProcessKeysEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ax, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.processKeysHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                _DUCCUMLEvents_ProcessKeysEventHandler h6 = this.ax;
+                _DUCCUMLEvents_ProcessKeysEventHandler h6 = this.processKeysHandler;
                 _DUCCUMLEvents_ProcessKeysEventHandler h7;
                 do {
                     h7 = h6;
                     _DUCCUMLEvents_ProcessKeysEventHandler h8 = ((_DUCCUMLEvents_ProcessKeysEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.ax, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.processKeysHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }

@@ -14,31 +14,31 @@ namespace AxVelvaTro {
         /// subscribers are reached only through whatever code invokes that field. Adding the same
         /// handler twice makes it run twice, and one removal drops just its last added copy.
         /// </summary>
-        public event VelvaTro._DUCCUMLEvents_OnActivateCanvasEventHandler OnActivateCanvas {
-            add { this.ay += value; }
+        public event _DUCCUMLEvents_OnActivateCanvasEventHandler OnActivateCanvas {
+            add { this.onActivateCanvasHandler += value; }
             // Removing a handler that was never added, or null, leaves the field unchanged and
             // throws nothing.
-            remove { this.ay -= value; }
+            remove { this.onActivateCanvasHandler -= value; }
         }
         
-        public event VelvaTro._DUCCUMLEvents_OnCanvasDrawEventHandler OnCanvasDraw {
-            add { this.az += value; }
-            remove { this.az -= value; }
+        public event _DUCCUMLEvents_OnCanvasDrawEventHandler OnCanvasDraw {
+            add { this.onCanvasDrawHandler += value; }
+            remove { this.onCanvasDrawHandler -= value; }
         }
         
-        public event VelvaTro._DUCCUMLEvents_DoStatusChangeEventHandler DoStatusChange {
-            add { this.ba += value; }
-            remove { this.ba -= value; }
+        public event _DUCCUMLEvents_DoStatusChangeEventHandler DoStatusChange {
+            add { this.doStatusChangeHandler += value; }
+            remove { this.doStatusChangeHandler -= value; }
         }
         
-        public event VelvaTro._DUCCUMLEvents_DoCurrentValueChangeEventHandler DoCurrentValueChange {
-            add { this.bb += value; }
-            remove { this.bb -= value; }
+        public event _DUCCUMLEvents_DoCurrentValueChangeEventHandler DoCurrentValueChange {
+            add { this.doCurrentValueChangeHandler += value; }
+            remove { this.doCurrentValueChangeHandler -= value; }
         }
         
-        public event VelvaTro._DUCCUMLEvents_GenHMIDataEventHandler GenHMIData {
-            add { this.bc += value; }
-            remove { this.bc -= value; }
+        public event _DUCCUMLEvents_GenHMIDataEventHandler GenHMIData {
+            add { this.genHMIDataHandler += value; }
+            remove { this.genHMIDataHandler -= value; }
         }
         
         /// <summary>
@@ -46,22 +46,22 @@ namespace AxVelvaTro {
         /// generates a handler for this event.
         /// </summary>
         public event System.EventHandler DoInitialUpdate {
-            add { this.bd += value; }
-            remove { this.bd -= value; }
+            add { this.simpleHandler7 += value; }
+            remove { this.simpleHandler7 -= value; }
         }
         
         /// <summary>
-        /// The typed handlers here take a delegate type from VelvaTro, so their arguments follow
+        /// The typed handlers here take a delegate type of their own, so their arguments follow
         /// that delegate's signature rather than System.EventArgs.
         /// </summary>
-        public event VelvaTro._DUCCUMLEvents_DoSizeCanvasEventHandler DoSizeCanvas {
-            add { this.be += value; }
-            remove { this.be -= value; }
+        public event _DUCCUMLEvents_DoSizeCanvasEventHandler DoSizeCanvas {
+            add { this.doSizeCanvasHandler += value; }
+            remove { this.doSizeCanvasHandler -= value; }
         }
         
-        public event VelvaTro._DUCCUMLEvents_DoInitCreateShapeEventHandler DoInitCreateShape {
-            add { this.bf += value; }
-            remove { this.bf -= value; }
+        public event _DUCCUMLEvents_DoInitCreateShapeEventHandler DoInitCreateShape {
+            add { this.doInitCreateShapeHandler += value; }
+            remove { this.doInitCreateShapeHandler -= value; }
         }
         
         /// <summary>
@@ -69,97 +69,97 @@ namespace AxVelvaTro {
         /// subscriber must query the control for any state it needs.
         /// </summary>
         public event System.EventHandler DoReadData {
-            add { this.bg += value; }
-            remove { this.bg -= value; }
+            add { this.simpleHandler8 += value; }
+            remove { this.simpleHandler8 -= value; }
         }
         
-        public event VelvaTro._DUCCUMLEvents_DoWriteDataEventHandler DoWriteData {
-            add { this.bh += value; }
-            remove { this.bh -= value; }
+        public event _DUCCUMLEvents_DoWriteDataEventHandler DoWriteData {
+            add { this.doWriteDataHandler += value; }
+            remove { this.doWriteDataHandler -= value; }
         }
         
         public event System.EventHandler DoExport {
-            add { this.bi += value; }
-            remove { this.bi -= value; }
+            add { this.simpleHandler9 += value; }
+            remove { this.simpleHandler9 -= value; }
         }
         
         public event System.EventHandler DoUndo {
-            add { this.bj += value; }
-            remove { this.bj -= value; }
+            add { this.simpleHandler10 += value; }
+            remove { this.simpleHandler10 -= value; }
         }
         
         public event System.EventHandler DoRedo {
-            add { this.bk += value; }
-            remove { this.bk -= value; }
+            add { this.simpleHandler11 += value; }
+            remove { this.simpleHandler11 -= value; }
         }
         
         public event System.EventHandler DoCut {
-            add { this.bl += value; }
-            remove { this.bl -= value; }
+            add { this.simpleHandler12 += value; }
+            remove { this.simpleHandler12 -= value; }
         }
         
         public event System.EventHandler DoCopy {
-            add { this.bm += value; }
-            remove { this.bm -= value; }
+            add { this.simpleHandler13 += value; }
+            remove { this.simpleHandler13 -= value; }
         }
         
         public event System.EventHandler DoPaste {
-            add { this.bn += value; }
-            remove { this.bn -= value; }
+            add { this.simpleHandler14 += value; }
+            remove { this.simpleHandler14 -= value; }
         }
         
         public event System.EventHandler DoClear {
-            add { this.bo += value; }
-            remove { this.bo -= value; }
+            add { this.simpleHandler15 += value; }
+            remove { this.simpleHandler15 -= value; }
         }
         
         public event System.EventHandler DoClearAll {
-            add { this.bp += value; }
-            remove { this.bp -= value; }
+            add { this.simpleHandler16 += value; }
+            remove { this.simpleHandler16 -= value; }
         }
         
         public event System.EventHandler DoSelectAll {
-            add { this.bq += value; }
-            remove { this.bq -= value; }
+            add { this.simpleHandler17 += value; }
+            remove { this.simpleHandler17 -= value; }
         }
         
         public event System.EventHandler DoSetShowGrid {
-            add { this.br += value; }
-            remove { this.br -= value; }
+            add { this.simpleHandler18 += value; }
+            remove { this.simpleHandler18 -= value; }
         }
         
         public event System.EventHandler DoGridPropChange {
-            add { this.bs += value; }
-            remove { this.bs -= value; }
+            add { this.simpleHandler19 += value; }
+            remove { this.simpleHandler19 -= value; }
         }
         
         public event System.EventHandler DoSetDesignMode {
-            add { this.bt += value; }
-            remove { this.bt -= value; }
+            add { this.simpleHandler20 += value; }
+            remove { this.simpleHandler20 -= value; }
         }
         
         public event System.EventHandler DoSetSnapToGrid {
-            add { this.bu += value; }
-            remove { this.bu -= value; }
+            add { this.simpleHandler21 += value; }
+            remove { this.simpleHandler21 -= value; }
         }
         
         public event System.EventHandler DoSetGlueToHandle {
-            add { this.bv += value; }
-            remove { this.bv -= value; }
+            add { this.simpleHandler22 += value; }
+            remove { this.simpleHandler22 -= value; }
         }
         
         public event System.EventHandler DoSetShowPort {
-            add { this.bw += value; }
-            remove { this.bw -= value; }
+            add { this.simpleHandler23 += value; }
+            remove { this.simpleHandler23 -= value; }
         }
         
         /// <summary>
         /// Zoom by percent uses a typed delegate while the zoom-in, zoom-out and fit-to-page events
         /// below use plain EventHandler, so only this one and DoZoomToRect receive extra data.
         /// </summary>
-        public event VelvaTro._DUCCUMLEvents_DoZoomPercentEventHandler DoZoomPercent {
-            add { this.bx += value; }
-            remove { this.bx -= value; }
+        public event _DUCCUMLEvents_DoZoomPercentEventHandler DoZoomPercent {
+            add { this.doZoomPercentHandler += value; }
+            remove { this.doZoomPercentHandler -= value; }
         }
         
         /// <summary>
@@ -167,42 +167,42 @@ namespace AxVelvaTro {
         /// subscribing to one zoom event never subscribes to another.
         /// </summary>
         public event System.EventHandler DoZoomIn {
-            add { this.bz += value; }
-            remove { this.bz -= value; }
+            add { this.simpleHandler24 += value; }
+            remove { this.simpleHandler24 -= value; }
         }
         
         public event System.EventHandler DoZoomOut {
-            add { this.ca += value; }
-            remove { this.ca -= value; }
+            add { this.simpleHandler25 += value; }
+            remove { this.simpleHandler25 -= value; }
         }
         
         public event System.EventHandler DoZoomToFitPage {
-            add { this.cb += value; }
-            remove { this.cb -= value; }
+            add { this.simpleHandler26 += value; }
+            remove { this.simpleHandler26 -= value; }
         }
         
         public event System.EventHandler DoZoomToFitPageHeight {
-            add { this.cc += value; }
-            remove { this.cc -= value; }
+            add { this.simpleHandler27 += value; }
+            remove { this.simpleHandler27 -= value; }
         }
         
         public event System.EventHandler DoZoomToFitPageWidth {
-            add { this.cd += value; }
-            remove { this.cd -= value; }
+            add { this.simpleHandler28 += value; }
+            remove { this.simpleHandler28 -= value; }
         }
         
         public event System.EventHandler DoZoomToFitSelect {
-            add { this.ce += value; }
-            remove { this.ce -= value; }
+            add { this.simpleHandler29 += value; }
+            remove { this.simpleHandler29 -= value; }
         }
         
         /// <summary>
         /// The rectangle zoom has its own typed delegate. A subscriber must match that signature,
         /// because an EventHandler cannot be added here.
         /// </summary>
-        public event VelvaTro._DUCCUMLEvents_DoZoomToRectEventHandler DoZoomToRect {
-            add { this.cf += value; }
-            remove { this.cf -= value; }
+        public event _DUCCUMLEvents_DoZoomToRectEventHandler DoZoomToRect {
+            add { this.doZoomToRectHandler += value; }
+            remove { this.doZoomToRectHandler -= value; }
         }
     }
 }

@@ -17,10 +17,10 @@ namespace AxVelvaTro
         {
             // Adding the same handler twice makes it run twice, and it then takes two removes to
             // drop both.
-            add { cg += value; }
+            add { simpleHandler30 += value; }
             // Removing a handler that was never added leaves the list unchanged and throws
             // nothing. Removing the last handler leaves the backing field null.
-            remove { cg -= value; }
+            remove { simpleHandler30 -= value; }
         }
         
         /// <summary>
@@ -29,50 +29,50 @@ namespace AxVelvaTro
         /// </summary>
         public event System.EventHandler DoShowHeaderAndFooterDlgEvent
         {
-            add { ch += value; }
-            remove { ch -= value; }
+            add { simpleHandler31 += value; }
+            remove { simpleHandler31 -= value; }
         }
         
         public event System.EventHandler DoShowTextDlgEvent
         {
-            add { ci += value; }
-            remove { ci -= value; }
+            add { simpleHandler32 += value; }
+            remove { simpleHandler32 -= value; }
         }
         
         public event System.EventHandler DoShowBulletsDlgEvent
         {
-            add { cj += value; }
-            remove { cj -= value; }
+            add { simpleHandler33 += value; }
+            remove { simpleHandler33 -= value; }
         }
         
         public event System.EventHandler DoShowLineDlgEvent
         {
-            add { ck += value; }
-            remove { ck -= value; }
+            add { simpleHandler34 += value; }
+            remove { simpleHandler34 -= value; }
         }
         
         public event System.EventHandler DoShowFillDlgEvent
         {
-            add { cl += value; }
-            remove { cl -= value; }
+            add { simpleHandler35 += value; }
+            remove { simpleHandler35 -= value; }
         }
         
         public event System.EventHandler DoShowShadowDlgEvent
         {
-            add { cm += value; }
-            remove { cm -= value; }
+            add { simpleHandler36 += value; }
+            remove { simpleHandler36 -= value; }
         }
         
         public event System.EventHandler DoShowEventDlgEvent
         {
-            add { cn += value; }
-            remove { cn -= value; }
+            add { simpleHandler37 += value; }
+            remove { simpleHandler37 -= value; }
         }
         
         public event System.EventHandler DoShowCustomDlgEvent
         {
-            add { co += value; }
-            remove { co -= value; }
+            add { simpleHandler38 += value; }
+            remove { simpleHandler38 -= value; }
         }
         
         /// <summary>
@@ -81,50 +81,50 @@ namespace AxVelvaTro
         /// </summary>
         public event System.EventHandler DoDrawSelectEvent
         {
-            add { cp += value; }
-            remove { cp -= value; }
+            add { simpleHandler39 += value; }
+            remove { simpleHandler39 -= value; }
         }
         
         public event System.EventHandler DoDrawLineEvent
         {
-            add { cq += value; }
-            remove { cq -= value; }
+            add { simpleHandler40 += value; }
+            remove { simpleHandler40 -= value; }
         }
         
         public event System.EventHandler DoDrawArrowLineEvent
         {
-            add { cr += value; }
-            remove { cr -= value; }
+            add { simpleHandler41 += value; }
+            remove { simpleHandler41 -= value; }
         }
         
         public event System.EventHandler DoDrawCrossLineEvent
         {
-            add { cs += value; }
-            remove { cs -= value; }
+            add { simpleHandler42 += value; }
+            remove { simpleHandler42 -= value; }
         }
         
         public event System.EventHandler DoDrawArrowBezierLineEvent
         {
-            add { ct += value; }
-            remove { ct -= value; }
+            add { simpleHandler43 += value; }
+            remove { simpleHandler43 -= value; }
         }
         
         public event System.EventHandler DoDrawDimLineEvent
         {
-            add { cu += value; }
-            remove { cu -= value; }
+            add { simpleHandler44 += value; }
+            remove { simpleHandler44 -= value; }
         }
         
         public event System.EventHandler DoDrawFreeLineEvent
         {
-            add { cv += value; }
-            remove { cv -= value; }
+            add { simpleHandler45 += value; }
+            remove { simpleHandler45 -= value; }
         }
         
         public event System.EventHandler DoDrawFreeCloseLineEvent
         {
-            add { cw += value; }
-            remove { cw -= value; }
+            add { simpleHandler46 += value; }
+            remove { simpleHandler46 -= value; }
         }
         
         /// <summary>
@@ -134,56 +134,56 @@ namespace AxVelvaTro
         /// </summary>
         public event System.EventHandler DoDrawPolyLineEvent
         {
-            add { cz += value; }
-            remove { cz -= value; }
+            add { simpleHandler47 += value; }
+            remove { simpleHandler47 -= value; }
         }
         
         public event System.EventHandler DoDrawPolygonEvent
         {
-            add { da += value; }
-            remove { da -= value; }
+            add { simpleHandler48 += value; }
+            remove { simpleHandler48 -= value; }
         }
         
         public event System.EventHandler DoDrawEllipseEvent
         {
-            add { db += value; }
-            remove { db -= value; }
+            add { simpleHandler49 += value; }
+            remove { simpleHandler49 -= value; }
         }
         
         public event System.EventHandler DoDrawRectangleEvent
         {
-            add { dc += value; }
-            remove { dc -= value; }
+            add { simpleHandler50 += value; }
+            remove { simpleHandler50 -= value; }
         }
         
         public event System.EventHandler DoDrawRoundRectEvent
         {
-            add { dd += value; }
-            remove { dd -= value; }
+            add { simpleHandler51 += value; }
+            remove { simpleHandler51 -= value; }
         }
         
         public event System.EventHandler DoDrawCloseBezierEvent
         {
-            add { de += value; }
-            remove { de -= value; }
+            add { simpleHandler52 += value; }
+            remove { simpleHandler52 -= value; }
         }
         
         public event System.EventHandler DoDrawBezierLineEvent
         {
-            add { df += value; }
-            remove { df -= value; }
+            add { simpleHandler53 += value; }
+            remove { simpleHandler53 -= value; }
         }
         
         public event System.EventHandler DoDrawStaticEvent
         {
-            add { dg += value; }
-            remove { dg -= value; }
+            add { simpleHandler54 += value; }
+            remove { simpleHandler54 -= value; }
         }
         
         public event System.EventHandler DoDrawButtonEvent
         {
-            add { dh += value; }
-            remove { dh -= value; }
+            add { simpleHandler55 += value; }
+            remove { simpleHandler55 -= value; }
         }
         
         /// <summary>
@@ -192,14 +192,14 @@ namespace AxVelvaTro
         /// </summary>
         public event System.EventHandler DoDrawImage
         {
-            add { di += value; }
-            remove { di -= value; }
+            add { simpleHandler56 += value; }
+            remove { simpleHandler56 -= value; }
         }
         
         public event System.EventHandler DoDrawPortEvent
         {
-            add { dj += value; }
-            remove { dj -= value; }
+            add { simpleHandler57 += value; }
+            remove { simpleHandler57 -= value; }
         }
         
         /// <summary>
@@ -208,38 +208,38 @@ namespace AxVelvaTro
         /// </summary>
         public event System.EventHandler DrawCustomRectEvent
         {
-            add { dk += value; }
-            remove { dk -= value; }
+            add { simpleHandler58 += value; }
+            remove { simpleHandler58 -= value; }
         }
         
         public event System.EventHandler DoDrawLinkNormalEvent
         {
-            add { dl += value; }
-            remove { dl -= value; }
+            add { simpleHandler59 += value; }
+            remove { simpleHandler59 -= value; }
         }
         
         public event System.EventHandler DoDrawLinkUpRightEvent
         {
-            add { dm += value; }
-            remove { dm -= value; }
+            add { simpleHandler60 += value; }
+            remove { simpleHandler60 -= value; }
         }
         
         public event System.EventHandler DoDrawCornerLinkEvent
         {
-            add { dn += value; }
-            remove { dn -= value; }
+            add { simpleHandler61 += value; }
+            remove { simpleHandler61 -= value; }
         }
         
         public event System.EventHandler DoDrawBezierLinkEvent
         {
-            add { dp += value; }
-            remove { dp -= value; }
+            add { simpleHandler62 += value; }
+            remove { simpleHandler62 -= value; }
         }
         
         public event System.EventHandler DoRotateEvent
         {
-            add { dq += value; }
-            remove { dq -= value; }
+            add { simpleHandler63 += value; }
+            remove { simpleHandler63 -= value; }
         }
         
         /// <summary>
@@ -249,20 +249,20 @@ namespace AxVelvaTro
         /// </summary>
         public event _DUCCUMLEvents_RotateAngleEventHandler RotateAngleEvent
         {
-            add { dr += value; }
-            remove { dr -= value; }
+            add { rotateAngleHandler += value; }
+            remove { rotateAngleHandler -= value; }
         }
         
         public event System.EventHandler DoCmdAutoPanEvent
         {
-            add { ds += value; }
-            remove { ds -= value; }
+            add { simpleHandler64 += value; }
+            remove { simpleHandler64 -= value; }
         }
         
         public event System.EventHandler DoEditSpotEvent
         {
-            add { dt += value; }
-            remove { dt -= value; }
+            add { simpleHandler65 += value; }
+            remove { simpleHandler65 -= value; }
         }
         
         /// <summary>
@@ -271,8 +271,8 @@ namespace AxVelvaTro
         /// </summary>
         public event System.EventHandler SetModifiedFlagEvent
         {
-            add { du += value; }
-            remove { du -= value; }
+            add { simpleHandler66 += value; }
+            remove { simpleHandler66 -= value; }
         }
     }
 }

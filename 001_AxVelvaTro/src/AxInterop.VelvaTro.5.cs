@@ -18,7 +18,7 @@ namespace AxVelvaTro
             add
             {
                 _DUCCUMLEvents_DoHitTestEventHandler handler;
-                _DUCCUMLEvents_DoHitTestEventHandler handler2 = this.dv;
+                _DUCCUMLEvents_DoHitTestEventHandler handler2 = this.doHitTestHandler;
                 // The read into handler2 happens once before the loop. After that, each retry
                 // takes the freshest value from CompareExchange, so the field is never read
                 // unguarded twice.
@@ -31,14 +31,14 @@ namespace AxVelvaTro
                     // CompareExchange returns the value the field held before the attempt. If
                     // another thread replaced the list in between, that value differs from handler
                     // and the loop retries against the newer list.
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoHitTestEventHandler>(ref this.dv, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoHitTestEventHandler>(ref this.doHitTestHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
             remove
             {
                 _DUCCUMLEvents_DoHitTestEventHandler handler;
-                _DUCCUMLEvents_DoHitTestEventHandler handler2 = this.dv;
+                _DUCCUMLEvents_DoHitTestEventHandler handler2 = this.doHitTestHandler;
                 // The remove loop mirrors the add loop. A concurrent add made between the read and
                 // the swap makes the swap fail, and the removal is then redone on the list that
                 // includes it.
@@ -49,7 +49,7 @@ namespace AxVelvaTro
                     // handler that was never added returns the list as it was, and the swap then
                     // stores the same reference.
                     _DUCCUMLEvents_DoHitTestEventHandler handler3 = (_DUCCUMLEvents_DoHitTestEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoHitTestEventHandler>(ref this.dv, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoHitTestEventHandler>(ref this.doHitTestHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
@@ -60,24 +60,24 @@ namespace AxVelvaTro
             add
             {
                 _DUCCUMLEvents_DoHitTestPortEventHandler handler;
-                _DUCCUMLEvents_DoHitTestPortEventHandler handler2 = this.dw;
+                _DUCCUMLEvents_DoHitTestPortEventHandler handler2 = this.doHitTestPortHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoHitTestPortEventHandler handler3 = (_DUCCUMLEvents_DoHitTestPortEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoHitTestPortEventHandler>(ref this.dw, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoHitTestPortEventHandler>(ref this.doHitTestPortHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
             remove
             {
                 _DUCCUMLEvents_DoHitTestPortEventHandler handler;
-                _DUCCUMLEvents_DoHitTestPortEventHandler handler2 = this.dw;
+                _DUCCUMLEvents_DoHitTestPortEventHandler handler2 = this.doHitTestPortHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoHitTestPortEventHandler handler3 = (_DUCCUMLEvents_DoHitTestPortEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoHitTestPortEventHandler>(ref this.dw, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoHitTestPortEventHandler>(ref this.doHitTestPortHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
@@ -92,24 +92,24 @@ namespace AxVelvaTro
             add
             {
                 EventHandler handler;
-                EventHandler handler2 = this.dx;
+                EventHandler handler2 = this.simpleHandler67;
                 do
                 {
                     handler = handler2;
                     EventHandler handler3 = (EventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.dx, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.simpleHandler67, handler3, handler);
                 }
                 while (handler2 != handler);
             }
             remove
             {
                 EventHandler handler;
-                EventHandler handler2 = this.dx;
+                EventHandler handler2 = this.simpleHandler67;
                 do
                 {
                     handler = handler2;
                     EventHandler handler3 = (EventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.dx, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.simpleHandler67, handler3, handler);
                 }
                 while (handler2 != handler);
             }
@@ -124,24 +124,24 @@ namespace AxVelvaTro
             add
             {
                 _DUCCUMLEvents_DoLButtonDownEventHandler handler;
-                _DUCCUMLEvents_DoLButtonDownEventHandler handler2 = this.dy;
+                _DUCCUMLEvents_DoLButtonDownEventHandler handler2 = this.doLButtonDownHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoLButtonDownEventHandler handler3 = (_DUCCUMLEvents_DoLButtonDownEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoLButtonDownEventHandler>(ref this.dy, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoLButtonDownEventHandler>(ref this.doLButtonDownHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
             remove
             {
                 _DUCCUMLEvents_DoLButtonDownEventHandler handler;
-                _DUCCUMLEvents_DoLButtonDownEventHandler handler2 = this.dy;
+                _DUCCUMLEvents_DoLButtonDownEventHandler handler2 = this.doLButtonDownHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoLButtonDownEventHandler handler3 = (_DUCCUMLEvents_DoLButtonDownEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoLButtonDownEventHandler>(ref this.dy, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoLButtonDownEventHandler>(ref this.doLButtonDownHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
@@ -152,24 +152,24 @@ namespace AxVelvaTro
             add
             {
                 _DUCCUMLEvents_DoLButtonUpEventHandler handler;
-                _DUCCUMLEvents_DoLButtonUpEventHandler handler2 = this.dz;
+                _DUCCUMLEvents_DoLButtonUpEventHandler handler2 = this.doLButtonUpHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoLButtonUpEventHandler handler3 = (_DUCCUMLEvents_DoLButtonUpEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoLButtonUpEventHandler>(ref this.dz, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoLButtonUpEventHandler>(ref this.doLButtonUpHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
             remove
             {
                 _DUCCUMLEvents_DoLButtonUpEventHandler handler;
-                _DUCCUMLEvents_DoLButtonUpEventHandler handler2 = this.dz;
+                _DUCCUMLEvents_DoLButtonUpEventHandler handler2 = this.doLButtonUpHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoLButtonUpEventHandler handler3 = (_DUCCUMLEvents_DoLButtonUpEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoLButtonUpEventHandler>(ref this.dz, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoLButtonUpEventHandler>(ref this.doLButtonUpHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
@@ -180,24 +180,24 @@ namespace AxVelvaTro
             add
             {
                 _DUCCUMLEvents_DoLButtonDblClkEventHandler handler;
-                _DUCCUMLEvents_DoLButtonDblClkEventHandler handler2 = this.ea;
+                _DUCCUMLEvents_DoLButtonDblClkEventHandler handler2 = this.doLButtonDblClkHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoLButtonDblClkEventHandler handler3 = (_DUCCUMLEvents_DoLButtonDblClkEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoLButtonDblClkEventHandler>(ref this.ea, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoLButtonDblClkEventHandler>(ref this.doLButtonDblClkHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
             remove
             {
                 _DUCCUMLEvents_DoLButtonDblClkEventHandler handler;
-                _DUCCUMLEvents_DoLButtonDblClkEventHandler handler2 = this.ea;
+                _DUCCUMLEvents_DoLButtonDblClkEventHandler handler2 = this.doLButtonDblClkHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoLButtonDblClkEventHandler handler3 = (_DUCCUMLEvents_DoLButtonDblClkEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoLButtonDblClkEventHandler>(ref this.ea, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoLButtonDblClkEventHandler>(ref this.doLButtonDblClkHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
@@ -208,24 +208,24 @@ namespace AxVelvaTro
             add
             {
                 _DUCCUMLEvents_DoMouseMoveEventHandler handler;
-                _DUCCUMLEvents_DoMouseMoveEventHandler handler2 = this.eb;
+                _DUCCUMLEvents_DoMouseMoveEventHandler handler2 = this.doMouseMoveHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoMouseMoveEventHandler handler3 = (_DUCCUMLEvents_DoMouseMoveEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoMouseMoveEventHandler>(ref this.eb, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoMouseMoveEventHandler>(ref this.doMouseMoveHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
             remove
             {
                 _DUCCUMLEvents_DoMouseMoveEventHandler handler;
-                _DUCCUMLEvents_DoMouseMoveEventHandler handler2 = this.eb;
+                _DUCCUMLEvents_DoMouseMoveEventHandler handler2 = this.doMouseMoveHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoMouseMoveEventHandler handler3 = (_DUCCUMLEvents_DoMouseMoveEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoMouseMoveEventHandler>(ref this.eb, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoMouseMoveEventHandler>(ref this.doMouseMoveHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
@@ -236,24 +236,24 @@ namespace AxVelvaTro
             add
             {
                 _DUCCUMLEvents_DoRButtonDblClkEventHandler handler;
-                _DUCCUMLEvents_DoRButtonDblClkEventHandler handler2 = this.ec;
+                _DUCCUMLEvents_DoRButtonDblClkEventHandler handler2 = this.doRButtonDblClkHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoRButtonDblClkEventHandler handler3 = (_DUCCUMLEvents_DoRButtonDblClkEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoRButtonDblClkEventHandler>(ref this.ec, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoRButtonDblClkEventHandler>(ref this.doRButtonDblClkHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
             remove
             {
                 _DUCCUMLEvents_DoRButtonDblClkEventHandler handler;
-                _DUCCUMLEvents_DoRButtonDblClkEventHandler handler2 = this.ec;
+                _DUCCUMLEvents_DoRButtonDblClkEventHandler handler2 = this.doRButtonDblClkHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoRButtonDblClkEventHandler handler3 = (_DUCCUMLEvents_DoRButtonDblClkEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoRButtonDblClkEventHandler>(ref this.ec, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoRButtonDblClkEventHandler>(ref this.doRButtonDblClkHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
@@ -264,24 +264,24 @@ namespace AxVelvaTro
             add
             {
                 _DUCCUMLEvents_DoRButtonDownEventHandler handler;
-                _DUCCUMLEvents_DoRButtonDownEventHandler handler2 = this.ed;
+                _DUCCUMLEvents_DoRButtonDownEventHandler handler2 = this.doRButtonDownHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoRButtonDownEventHandler handler3 = (_DUCCUMLEvents_DoRButtonDownEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoRButtonDownEventHandler>(ref this.ed, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoRButtonDownEventHandler>(ref this.doRButtonDownHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
             remove
             {
                 _DUCCUMLEvents_DoRButtonDownEventHandler handler;
-                _DUCCUMLEvents_DoRButtonDownEventHandler handler2 = this.ed;
+                _DUCCUMLEvents_DoRButtonDownEventHandler handler2 = this.doRButtonDownHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoRButtonDownEventHandler handler3 = (_DUCCUMLEvents_DoRButtonDownEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoRButtonDownEventHandler>(ref this.ed, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoRButtonDownEventHandler>(ref this.doRButtonDownHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
@@ -292,24 +292,24 @@ namespace AxVelvaTro
             add
             {
                 _DUCCUMLEvents_DoRButtonUpEventHandler handler;
-                _DUCCUMLEvents_DoRButtonUpEventHandler handler2 = this.ee;
+                _DUCCUMLEvents_DoRButtonUpEventHandler handler2 = this.doRButtonUpHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoRButtonUpEventHandler handler3 = (_DUCCUMLEvents_DoRButtonUpEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoRButtonUpEventHandler>(ref this.ee, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoRButtonUpEventHandler>(ref this.doRButtonUpHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
             remove
             {
                 _DUCCUMLEvents_DoRButtonUpEventHandler handler;
-                _DUCCUMLEvents_DoRButtonUpEventHandler handler2 = this.ee;
+                _DUCCUMLEvents_DoRButtonUpEventHandler handler2 = this.doRButtonUpHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoRButtonUpEventHandler handler3 = (_DUCCUMLEvents_DoRButtonUpEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoRButtonUpEventHandler>(ref this.ee, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoRButtonUpEventHandler>(ref this.doRButtonUpHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
@@ -323,24 +323,24 @@ namespace AxVelvaTro
             add
             {
                 _DUCCUMLEvents_DoSizeEventHandler handler;
-                _DUCCUMLEvents_DoSizeEventHandler handler2 = this.ef;
+                _DUCCUMLEvents_DoSizeEventHandler handler2 = this.doSizeHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoSizeEventHandler handler3 = (_DUCCUMLEvents_DoSizeEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoSizeEventHandler>(ref this.ef, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoSizeEventHandler>(ref this.doSizeHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
             remove
             {
                 _DUCCUMLEvents_DoSizeEventHandler handler;
-                _DUCCUMLEvents_DoSizeEventHandler handler2 = this.ef;
+                _DUCCUMLEvents_DoSizeEventHandler handler2 = this.doSizeHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoSizeEventHandler handler3 = (_DUCCUMLEvents_DoSizeEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoSizeEventHandler>(ref this.ef, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoSizeEventHandler>(ref this.doSizeHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
@@ -351,24 +351,24 @@ namespace AxVelvaTro
             add
             {
                 _DUCCUMLEvents_DoContextMenuEventHandler handler;
-                _DUCCUMLEvents_DoContextMenuEventHandler handler2 = this.eg;
+                _DUCCUMLEvents_DoContextMenuEventHandler handler2 = this.doContextMenuHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoContextMenuEventHandler handler3 = (_DUCCUMLEvents_DoContextMenuEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoContextMenuEventHandler>(ref this.eg, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoContextMenuEventHandler>(ref this.doContextMenuHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
             remove
             {
                 _DUCCUMLEvents_DoContextMenuEventHandler handler;
-                _DUCCUMLEvents_DoContextMenuEventHandler handler2 = this.eg;
+                _DUCCUMLEvents_DoContextMenuEventHandler handler2 = this.doContextMenuHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoContextMenuEventHandler handler3 = (_DUCCUMLEvents_DoContextMenuEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoContextMenuEventHandler>(ref this.eg, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoContextMenuEventHandler>(ref this.doContextMenuHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
@@ -382,24 +382,24 @@ namespace AxVelvaTro
             add
             {
                 EventHandler handler;
-                EventHandler handler2 = this.eh;
+                EventHandler handler2 = this.simpleHandler68;
                 do
                 {
                     handler = handler2;
                     EventHandler handler3 = (EventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.eh, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.simpleHandler68, handler3, handler);
                 }
                 while (handler2 != handler);
             }
             remove
             {
                 EventHandler handler;
-                EventHandler handler2 = this.eh;
+                EventHandler handler2 = this.simpleHandler68;
                 do
                 {
                     handler = handler2;
                     EventHandler handler3 = (EventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.eh, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.simpleHandler68, handler3, handler);
                 }
                 while (handler2 != handler);
             }
@@ -414,24 +414,24 @@ namespace AxVelvaTro
             add
             {
                 _DUCCUMLEvents_OnContextClickBackgroundEventHandler handler;
-                _DUCCUMLEvents_OnContextClickBackgroundEventHandler handler2 = this.ei;
+                _DUCCUMLEvents_OnContextClickBackgroundEventHandler handler2 = this.onContextClickBackgroundHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_OnContextClickBackgroundEventHandler handler3 = (_DUCCUMLEvents_OnContextClickBackgroundEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_OnContextClickBackgroundEventHandler>(ref this.ei, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_OnContextClickBackgroundEventHandler>(ref this.onContextClickBackgroundHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
             remove
             {
                 _DUCCUMLEvents_OnContextClickBackgroundEventHandler handler;
-                _DUCCUMLEvents_OnContextClickBackgroundEventHandler handler2 = this.ei;
+                _DUCCUMLEvents_OnContextClickBackgroundEventHandler handler2 = this.onContextClickBackgroundHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_OnContextClickBackgroundEventHandler handler3 = (_DUCCUMLEvents_OnContextClickBackgroundEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_OnContextClickBackgroundEventHandler>(ref this.ei, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_OnContextClickBackgroundEventHandler>(ref this.onContextClickBackgroundHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
@@ -442,24 +442,24 @@ namespace AxVelvaTro
             add
             {
                 _DUCCUMLEvents_OnContextClickLinkEventHandler handler;
-                _DUCCUMLEvents_OnContextClickLinkEventHandler handler2 = this.ej;
+                _DUCCUMLEvents_OnContextClickLinkEventHandler handler2 = this.onContextClickLinkHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_OnContextClickLinkEventHandler handler3 = (_DUCCUMLEvents_OnContextClickLinkEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_OnContextClickLinkEventHandler>(ref this.ej, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_OnContextClickLinkEventHandler>(ref this.onContextClickLinkHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
             remove
             {
                 _DUCCUMLEvents_OnContextClickLinkEventHandler handler;
-                _DUCCUMLEvents_OnContextClickLinkEventHandler handler2 = this.ej;
+                _DUCCUMLEvents_OnContextClickLinkEventHandler handler2 = this.onContextClickLinkHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_OnContextClickLinkEventHandler handler3 = (_DUCCUMLEvents_OnContextClickLinkEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_OnContextClickLinkEventHandler>(ref this.ej, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_OnContextClickLinkEventHandler>(ref this.onContextClickLinkHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
@@ -470,24 +470,24 @@ namespace AxVelvaTro
             add
             {
                 _DUCCUMLEvents_OnContextClickShapeEventHandler handler;
-                _DUCCUMLEvents_OnContextClickShapeEventHandler handler2 = this.ek;
+                _DUCCUMLEvents_OnContextClickShapeEventHandler handler2 = this.onContextClickShapeHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_OnContextClickShapeEventHandler handler3 = (_DUCCUMLEvents_OnContextClickShapeEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_OnContextClickShapeEventHandler>(ref this.ek, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_OnContextClickShapeEventHandler>(ref this.onContextClickShapeHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
             remove
             {
                 _DUCCUMLEvents_OnContextClickShapeEventHandler handler;
-                _DUCCUMLEvents_OnContextClickShapeEventHandler handler2 = this.ek;
+                _DUCCUMLEvents_OnContextClickShapeEventHandler handler2 = this.onContextClickShapeHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_OnContextClickShapeEventHandler handler3 = (_DUCCUMLEvents_OnContextClickShapeEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_OnContextClickShapeEventHandler>(ref this.ek, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_OnContextClickShapeEventHandler>(ref this.onContextClickShapeHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
@@ -498,24 +498,24 @@ namespace AxVelvaTro
             add
             {
                 _DUCCUMLEvents_DoInitShowLabelEventHandler handler;
-                _DUCCUMLEvents_DoInitShowLabelEventHandler handler2 = this.el;
+                _DUCCUMLEvents_DoInitShowLabelEventHandler handler2 = this.doInitShowLabelHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoInitShowLabelEventHandler handler3 = (_DUCCUMLEvents_DoInitShowLabelEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoInitShowLabelEventHandler>(ref this.el, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoInitShowLabelEventHandler>(ref this.doInitShowLabelHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
             remove
             {
                 _DUCCUMLEvents_DoInitShowLabelEventHandler handler;
-                _DUCCUMLEvents_DoInitShowLabelEventHandler handler2 = this.el;
+                _DUCCUMLEvents_DoInitShowLabelEventHandler handler2 = this.doInitShowLabelHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoInitShowLabelEventHandler handler3 = (_DUCCUMLEvents_DoInitShowLabelEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoInitShowLabelEventHandler>(ref this.el, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoInitShowLabelEventHandler>(ref this.doInitShowLabelHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
@@ -529,24 +529,24 @@ namespace AxVelvaTro
             add
             {
                 _DUCCUMLEvents_DoubleClickOnShapeEventHandler handler;
-                _DUCCUMLEvents_DoubleClickOnShapeEventHandler handler2 = this.em;
+                _DUCCUMLEvents_DoubleClickOnShapeEventHandler handler2 = this.doubleClickOnShapeHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoubleClickOnShapeEventHandler handler3 = (_DUCCUMLEvents_DoubleClickOnShapeEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoubleClickOnShapeEventHandler>(ref this.em, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoubleClickOnShapeEventHandler>(ref this.doubleClickOnShapeHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
             remove
             {
                 _DUCCUMLEvents_DoubleClickOnShapeEventHandler handler;
-                _DUCCUMLEvents_DoubleClickOnShapeEventHandler handler2 = this.em;
+                _DUCCUMLEvents_DoubleClickOnShapeEventHandler handler2 = this.doubleClickOnShapeHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_DoubleClickOnShapeEventHandler handler3 = (_DUCCUMLEvents_DoubleClickOnShapeEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoubleClickOnShapeEventHandler>(ref this.em, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_DoubleClickOnShapeEventHandler>(ref this.doubleClickOnShapeHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
@@ -557,24 +557,24 @@ namespace AxVelvaTro
             add
             {
                 _DUCCUMLEvents_OnClickOnShapeEventHandler handler;
-                _DUCCUMLEvents_OnClickOnShapeEventHandler handler2 = this.en;
+                _DUCCUMLEvents_OnClickOnShapeEventHandler handler2 = this.onClickOnShapeHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_OnClickOnShapeEventHandler handler3 = (_DUCCUMLEvents_OnClickOnShapeEventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_OnClickOnShapeEventHandler>(ref this.en, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_OnClickOnShapeEventHandler>(ref this.onClickOnShapeHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
             remove
             {
                 _DUCCUMLEvents_OnClickOnShapeEventHandler handler;
-                _DUCCUMLEvents_OnClickOnShapeEventHandler handler2 = this.en;
+                _DUCCUMLEvents_OnClickOnShapeEventHandler handler2 = this.onClickOnShapeHandler;
                 do
                 {
                     handler = handler2;
                     _DUCCUMLEvents_OnClickOnShapeEventHandler handler3 = (_DUCCUMLEvents_OnClickOnShapeEventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_OnClickOnShapeEventHandler>(ref this.en, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<_DUCCUMLEvents_OnClickOnShapeEventHandler>(ref this.onClickOnShapeHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }

@@ -19,20 +19,20 @@ namespace AxVelvaTro {
         /// before it.
         /// </summary>
         internal void RaiseOnOnContextClickLink(object sender, _DUCCUMLEvents_OnContextClickLinkEvent e) {
-            if ((this.ej != null)) {
-                this.ej(sender, e);
+            if ((this.onContextClickLinkHandler != null)) {
+                this.onContextClickLinkHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnContextClickShape(object sender, _DUCCUMLEvents_OnContextClickShapeEvent e) {
-            if ((this.ek != null)) {
-                this.ek(sender, e);
+            if ((this.onContextClickShapeHandler != null)) {
+                this.onContextClickShapeHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoInitShowLabel(object sender, _DUCCUMLEvents_DoInitShowLabelEvent e) {
-            if ((this.el != null)) {
-                this.el(sender, e);
+            if ((this.doInitShowLabelHandler != null)) {
+                this.doInitShowLabelHandler(sender, e);
             }
         }
 
@@ -42,14 +42,14 @@ namespace AxVelvaTro {
         /// types, so an object of one cannot be passed where the other is expected.
         /// </summary>
         internal void RaiseOnDoubleClickOnShape(object sender, _DUCCUMLEvents_DoubleClickOnShapeEvent e) {
-            if ((this.em != null)) {
-                this.em(sender, e);
+            if ((this.doubleClickOnShapeHandler != null)) {
+                this.doubleClickOnShapeHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnClickOnShape(object sender, _DUCCUMLEvents_OnClickOnShapeEvent e) {
-            if ((this.en != null)) {
-                this.en(sender, e);
+            if ((this.onClickOnShapeHandler != null)) {
+                this.onClickOnShapeHandler(sender, e);
             }
         }
         #endregion

@@ -1,6 +1,5 @@
 namespace AxVelvaTro
 {
-    [System.ComponentModel.DesignTimeVisibleAttribute(true), System.ComponentModel.DefaultEvent("DoInitialUpdate"), System.Windows.Forms.AxHost.ClsidAttribute("{c1f0ee85-363f-483d-97d0-87e2a537bfba}")]
     public partial class AxDORLANIA : System.Windows.Forms.AxHost
     {
         /// <summary>

@@ -18,6 +18,16 @@ namespace TestCSharp
 
 		private void newtCtrlNToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			m_Draw.ClearAll();
+		}
+
+		// Asks for a file and returns its path, or null when the dialog is cancelled.
+		private static string AskFile(FileDialog dialog)
+		{
+			using (dialog)
+			{
+				return dialog.ShowDialog() == DialogResult.OK ? dialog.FileName : null;
+			}
 		}
 
 		#region MNU FILE
@@ -89,6 +99,10 @@ namespace TestCSharp
 		#region MNU VIEW
 		private void mnuPanWindow_Click(object sender, EventArgs e)
 		{
+			// Same read-then-invert toggle as the toolbox window, but DoShowPanWnd takes no flag:
+			// the control itself inverts the state b that was just read.
+			bool b = m_Draw.IsPanWndShow();
+			m_Draw.DoShowPanWnd();
 		}
 		private void mnuDesignMode_Click(object sender, EventArgs e)
 		{
@@ -315,6 +329,7 @@ namespace TestCSharp
 		}
 		private void mnuKeysTool_Click(object sender, EventArgs e)
 		{
+			m_Draw.DoShowKeyDlg();
 		}
 		private void mnuSizeAndPosition_Click(object sender, EventArgs e)
 		{
@@ -337,15 +352,35 @@ namespace TestCSharp
 		}
 		private void openFromTemplateToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			string path = AskFile(new OpenFileDialog());
+			if (path != null)
+			{
+				m_Draw.LoadXdgFromFile(path);
+			}
 		}
 		private void mnuSavetoTemplate_Click(object sender, EventArgs e)
 		{
+			string path = AskFile(new SaveFileDialog());
+			if (path != null)
+			{
+				m_Draw.SaveToXdgFile(path);
+			}
 		}
 		private void mnuOpen_Click(object sender, EventArgs e)
 		{
+			string path = AskFile(new OpenFileDialog());
+			if (path != null)
+			{
+				m_Draw.OpenDocument(path);
+			}
 		}
 		private void mnuSave_Click(object sender, EventArgs e)
 		{
+			string path = AskFile(new SaveFileDialog());
+			if (path != null)
+			{
+				m_Draw.SaveDocument(path);
+			}
 		}
 		private void mnuColorTheme_Click(object sender, EventArgs e)
 		{
