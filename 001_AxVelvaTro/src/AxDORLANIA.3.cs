@@ -375,7 +375,7 @@ namespace AxVelvaTro
         }
 
         /// <summary>
-        /// This raises OnOnDblClickOnShapeEvent to the application's handlers. With no subscriber
+        /// This raises OnDblClickOnShape to the application's handlers. With no subscriber
         /// the null check makes this a no-op. Otherwise the handlers run one after another on the
         /// calling thread, and an exception from one of them stops the rest and reaches the caller.
         /// Every Raise method below follows this same pattern.
@@ -693,7 +693,7 @@ namespace AxVelvaTro
         }
 
         /// <summary>
-        /// This is a separate event from OnDoBeforeLinkCreatedEvent above. Each has its own
+        /// This is a separate event from DoBeforeLinkCreated above. Each has its own
         /// argument type and its own subscribers, so a handler on one never sees the other.
         /// </summary>
         internal void RaiseOnBeforeLinkCreated(object sender, _DUCCUMLEvents_BeforeLinkCreatedEvent e)
@@ -769,8 +769,8 @@ namespace AxVelvaTro
         }
 
         /// <summary>
-        /// This is a separate event from OnOnDblClickOnShapeEvent and
-        /// OnRunTimeDoubleClickOnShapeEvent, and each has its own subscribers.
+        /// This is a separate event from OnDblClickOnShape and RunTimeDoubleClickOnShape, and each
+        /// has its own subscribers.
         /// </summary>
         internal void RaiseOnBeforeDoubleClickOnShape(object sender, _DUCCUMLEvents_BeforeDoubleClickOnShapeEvent e)
         {
@@ -1326,8 +1326,8 @@ namespace AxVelvaTro
         }
 
         /// <summary>
-        /// Unlike most of its neighbours, this event's name has no trailing Event, so its handler
-        /// field is OnDoDrawImageEvent.
+        /// Unlike most of its neighbours, this event's name has no trailing Event, so its Raise
+        /// method is RaiseOnDoDrawImage.
         /// </summary>
         internal void RaiseOnDoDrawImage(object sender, System.EventArgs e)
         {

@@ -128,9 +128,8 @@ namespace AxVelvaTro
         }
         
         /// <summary>
-        /// This backing field name skips ahead of the previous one. Keep each event paired with its
-        /// own field when editing, because swapping fields would route handlers to the wrong
-        /// notification.
+        /// Keep each event paired with its own field when editing, because swapping fields would
+        /// route handlers to the wrong notification.
         /// </summary>
         public event System.EventHandler DoDrawPolyLineEvent
         {
