@@ -68,7 +68,7 @@ namespace Tests
             }
         }
 
-        private static T Attached<T>(Func<AxDORLANIA, AnsweringControl, T> use)
+        private static void Attached(Action<AxDORLANIA, AnsweringControl> use)
         {
             using (Form form = new Form())
             {
@@ -80,7 +80,7 @@ namespace Tests
                 form.Show();
                 try
                 {
-                    return use(wrapper, control);
+                    use(wrapper, control);
                 }
                 finally
                 {
@@ -157,7 +157,6 @@ namespace Tests
                         }
                     }
                 }
-                return 0;
             });
         }
 
@@ -175,7 +174,6 @@ namespace Tests
                     property.SetValue(wrapper, answer);
                     Assert.Equal(new[] { "get_" + name + "()", AnsweringControl.Call("set_" + name, new[] { answer }) }, control.Calls);
                 }
-                return 0;
             });
         }
     }
