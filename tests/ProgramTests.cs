@@ -146,9 +146,8 @@ namespace Tests
         public void ViewMenuReachesTheControlAndItsTogglesInvertWhatTheyRead()
         {
             AssertClicks(
-                "View/Pan Window", "IsPanWndShow() -> False\nDoShowPanWnd()\n",
-                "View/Pan Window", "IsPanWndShow() -> True\nDoShowPanWnd()\n",
-                "View/Pan Window", "IsPanWndShow() -> False\nDoShowPanWnd()\n",
+                "View/Pan Window", "DoShowPanWnd()\n",
+                "View/Pan Window", "DoShowPanWnd()\n",
                 "View/Design Mode", "GetDesignMode() -> False\nSetDesignMode(True)\n",
                 "View/Design Mode", "GetDesignMode() -> True\nSetDesignMode(False)\n",
                 "View/Toolbox Window", "IsToolBoxVisible() -> False\nShowToolBoxWindow(True)\n",
@@ -232,7 +231,10 @@ namespace Tests
         [Fact]
         public void HelpMenuReachesTheControl()
         {
-            AssertClicks("Help/About UCCDraw Control...", "AboutBox()\n");
+            ToolStripItem about = Assert.Single(Item("Help").DropDownItems.Cast<ToolStripItem>());
+            output.GetStringBuilder().Clear();
+            about.PerformClick();
+            Assert.Equal("AboutBox()\n", output.ToString().Replace(Environment.NewLine, "\n"));
         }
     }
 }

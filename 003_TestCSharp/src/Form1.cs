@@ -99,9 +99,6 @@ namespace TestCSharp
 		#region MNU VIEW
 		private void mnuPanWindow_Click(object sender, EventArgs e)
 		{
-			// Same read-then-invert toggle as the toolbox window, but DoShowPanWnd takes no flag:
-			// the control itself inverts the state b that was just read.
-			bool b = m_Draw.IsPanWndShow();
 			m_Draw.DoShowPanWnd();
 		}
 		private void mnuDesignMode_Click(object sender, EventArgs e)
