@@ -1,5 +1,5 @@
 // Stand-in for the COM activation that Mono's AxHost lacks off Windows. For each AxHost on a
-// form whose ClsidAttribute names the DORLANIA control, it makes a DorlaniaControl that
+// form whose ClsidAttribute names the DORLANIA control, it sets a new DorlaniaControl as
 // AxHost's hosted object, so that AxHost's own CreateHandle, AttachInterfaces and GetOcx hand it
 // to the wrapper. On Windows, where COM is real, it does nothing.
 using System;
