@@ -17,7 +17,7 @@ namespace Tests
         private readonly List<object[]> received = new List<object[]>();
         private Action<object> answer = e => { };
 
-        // Their Raise methods stand in AxInterop.VelvaTro.Net.2005.dll.cs.
+        // Their Raise methods stand in EventClasses.cs.
         private static readonly string[] RaisedApart = { "OnContextClickLink", "OnContextClickShape", "DoInitShowLabel", "DoubleClickOnShape", "OnClickOnShape" };
 
         public EventTests()
