@@ -46,8 +46,8 @@ namespace AxVelvaTro {
         /// generates a handler for this event.
         /// </summary>
         public event System.EventHandler DoInitialUpdate {
-            add { this.simpleHandler7 += value; }
-            remove { this.simpleHandler7 -= value; }
+            add { this.doInitialUpdateHandler += value; }
+            remove { this.doInitialUpdateHandler -= value; }
         }
         
         /// <summary>
@@ -69,8 +69,8 @@ namespace AxVelvaTro {
         /// subscriber must query the control for any state it needs.
         /// </summary>
         public event System.EventHandler DoReadData {
-            add { this.simpleHandler8 += value; }
-            remove { this.simpleHandler8 -= value; }
+            add { this.doReadDataHandler += value; }
+            remove { this.doReadDataHandler -= value; }
         }
         
         public event _DUCCUMLEvents_DoWriteDataEventHandler DoWriteData {
@@ -79,78 +79,78 @@ namespace AxVelvaTro {
         }
         
         public event System.EventHandler DoExport {
-            add { this.simpleHandler9 += value; }
-            remove { this.simpleHandler9 -= value; }
+            add { this.doExportHandler += value; }
+            remove { this.doExportHandler -= value; }
         }
         
         public event System.EventHandler DoUndo {
-            add { this.simpleHandler10 += value; }
-            remove { this.simpleHandler10 -= value; }
+            add { this.doUndoHandler += value; }
+            remove { this.doUndoHandler -= value; }
         }
         
         public event System.EventHandler DoRedo {
-            add { this.simpleHandler11 += value; }
-            remove { this.simpleHandler11 -= value; }
+            add { this.doRedoHandler += value; }
+            remove { this.doRedoHandler -= value; }
         }
         
         public event System.EventHandler DoCut {
-            add { this.simpleHandler12 += value; }
-            remove { this.simpleHandler12 -= value; }
+            add { this.doCutHandler += value; }
+            remove { this.doCutHandler -= value; }
         }
         
         public event System.EventHandler DoCopy {
-            add { this.simpleHandler13 += value; }
-            remove { this.simpleHandler13 -= value; }
+            add { this.doCopyHandler += value; }
+            remove { this.doCopyHandler -= value; }
         }
         
         public event System.EventHandler DoPaste {
-            add { this.simpleHandler14 += value; }
-            remove { this.simpleHandler14 -= value; }
+            add { this.doPasteHandler += value; }
+            remove { this.doPasteHandler -= value; }
         }
         
         public event System.EventHandler DoClear {
-            add { this.simpleHandler15 += value; }
-            remove { this.simpleHandler15 -= value; }
+            add { this.doClearHandler += value; }
+            remove { this.doClearHandler -= value; }
         }
         
         public event System.EventHandler DoClearAll {
-            add { this.simpleHandler16 += value; }
-            remove { this.simpleHandler16 -= value; }
+            add { this.doClearAllHandler += value; }
+            remove { this.doClearAllHandler -= value; }
         }
         
         public event System.EventHandler DoSelectAll {
-            add { this.simpleHandler17 += value; }
-            remove { this.simpleHandler17 -= value; }
+            add { this.doSelectAllHandler += value; }
+            remove { this.doSelectAllHandler -= value; }
         }
         
         public event System.EventHandler DoSetShowGrid {
-            add { this.simpleHandler18 += value; }
-            remove { this.simpleHandler18 -= value; }
+            add { this.doSetShowGridHandler += value; }
+            remove { this.doSetShowGridHandler -= value; }
         }
         
         public event System.EventHandler DoGridPropChange {
-            add { this.simpleHandler19 += value; }
-            remove { this.simpleHandler19 -= value; }
+            add { this.doGridPropChangeHandler += value; }
+            remove { this.doGridPropChangeHandler -= value; }
         }
         
         public event System.EventHandler DoSetDesignMode {
-            add { this.simpleHandler20 += value; }
-            remove { this.simpleHandler20 -= value; }
+            add { this.doSetDesignModeHandler += value; }
+            remove { this.doSetDesignModeHandler -= value; }
         }
         
         public event System.EventHandler DoSetSnapToGrid {
-            add { this.simpleHandler21 += value; }
-            remove { this.simpleHandler21 -= value; }
+            add { this.doSetSnapToGridHandler += value; }
+            remove { this.doSetSnapToGridHandler -= value; }
         }
         
         public event System.EventHandler DoSetGlueToHandle {
-            add { this.simpleHandler22 += value; }
-            remove { this.simpleHandler22 -= value; }
+            add { this.doSetGlueToHandleHandler += value; }
+            remove { this.doSetGlueToHandleHandler -= value; }
         }
         
         public event System.EventHandler DoSetShowPort {
-            add { this.simpleHandler23 += value; }
-            remove { this.simpleHandler23 -= value; }
+            add { this.doSetShowPortHandler += value; }
+            remove { this.doSetShowPortHandler -= value; }
         }
         
         /// <summary>
@@ -167,33 +167,33 @@ namespace AxVelvaTro {
         /// subscribing to one zoom event never subscribes to another.
         /// </summary>
         public event System.EventHandler DoZoomIn {
-            add { this.simpleHandler24 += value; }
-            remove { this.simpleHandler24 -= value; }
+            add { this.doZoomInHandler += value; }
+            remove { this.doZoomInHandler -= value; }
         }
         
         public event System.EventHandler DoZoomOut {
-            add { this.simpleHandler25 += value; }
-            remove { this.simpleHandler25 -= value; }
+            add { this.doZoomOutHandler += value; }
+            remove { this.doZoomOutHandler -= value; }
         }
         
         public event System.EventHandler DoZoomToFitPage {
-            add { this.simpleHandler26 += value; }
-            remove { this.simpleHandler26 -= value; }
+            add { this.doZoomToFitPageHandler += value; }
+            remove { this.doZoomToFitPageHandler -= value; }
         }
         
         public event System.EventHandler DoZoomToFitPageHeight {
-            add { this.simpleHandler27 += value; }
-            remove { this.simpleHandler27 -= value; }
+            add { this.doZoomToFitPageHeightHandler += value; }
+            remove { this.doZoomToFitPageHeightHandler -= value; }
         }
         
         public event System.EventHandler DoZoomToFitPageWidth {
-            add { this.simpleHandler28 += value; }
-            remove { this.simpleHandler28 -= value; }
+            add { this.doZoomToFitPageWidthHandler += value; }
+            remove { this.doZoomToFitPageWidthHandler -= value; }
         }
         
         public event System.EventHandler DoZoomToFitSelect {
-            add { this.simpleHandler29 += value; }
-            remove { this.simpleHandler29 -= value; }
+            add { this.doZoomToFitSelectHandler += value; }
+            remove { this.doZoomToFitSelectHandler -= value; }
         }
         
         /// <summary>

@@ -558,33 +558,33 @@ namespace AxVelvaTro
 
         internal void RaiseOnAfterDeletePoint(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler1 != null))
+            if ((this.afterDeletePointHandler != null))
             {
-                this.simpleHandler1(sender, e);
+                this.afterDeletePointHandler(sender, e);
             }
         }
 
         internal void RaiseOnAfterRemoveShape(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler2 != null))
+            if ((this.afterRemoveShapeHandler != null))
             {
-                this.simpleHandler2(sender, e);
+                this.afterRemoveShapeHandler(sender, e);
             }
         }
 
         internal void RaiseOnAfterResizeShape(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler3 != null))
+            if ((this.afterResizeShapeHandler != null))
             {
-                this.simpleHandler3(sender, e);
+                this.afterResizeShapeHandler(sender, e);
             }
         }
 
         internal void RaiseOnAfterRotateShape(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler4 != null))
+            if ((this.afterRotateShapeHandler != null))
             {
-                this.simpleHandler4(sender, e);
+                this.afterRotateShapeHandler(sender, e);
             }
         }
 
@@ -718,9 +718,9 @@ namespace AxVelvaTro
 
         internal void RaiseOnDocModified(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler5 != null))
+            if ((this.docModifiedHandler != null))
             {
-                this.simpleHandler5(sender, e);
+                this.docModifiedHandler(sender, e);
             }
         }
 
@@ -750,9 +750,9 @@ namespace AxVelvaTro
 
         internal void RaiseOnDoShowProtDlgEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler6 != null))
+            if ((this.doShowProtDlgEventHandler != null))
             {
-                this.simpleHandler6(sender, e);
+                this.doShowProtDlgEventHandler(sender, e);
             }
         }
 
@@ -858,9 +858,9 @@ namespace AxVelvaTro
 
         internal void RaiseOnDoInitialUpdate(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler7 != null))
+            if ((this.doInitialUpdateHandler != null))
             {
-                this.simpleHandler7(sender, e);
+                this.doInitialUpdateHandler(sender, e);
             }
         }
 
@@ -882,9 +882,9 @@ namespace AxVelvaTro
 
         internal void RaiseOnDoReadData(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler8 != null))
+            if ((this.doReadDataHandler != null))
             {
-                this.simpleHandler8(sender, e);
+                this.doReadDataHandler(sender, e);
             }
         }
 
@@ -898,121 +898,121 @@ namespace AxVelvaTro
 
         internal void RaiseOnDoExport(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler9 != null))
+            if ((this.doExportHandler != null))
             {
-                this.simpleHandler9(sender, e);
+                this.doExportHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoUndo(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler10 != null))
+            if ((this.doUndoHandler != null))
             {
-                this.simpleHandler10(sender, e);
+                this.doUndoHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoRedo(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler11 != null))
+            if ((this.doRedoHandler != null))
             {
-                this.simpleHandler11(sender, e);
+                this.doRedoHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoCut(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler12 != null))
+            if ((this.doCutHandler != null))
             {
-                this.simpleHandler12(sender, e);
+                this.doCutHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoCopy(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler13 != null))
+            if ((this.doCopyHandler != null))
             {
-                this.simpleHandler13(sender, e);
+                this.doCopyHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoPaste(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler14 != null))
+            if ((this.doPasteHandler != null))
             {
-                this.simpleHandler14(sender, e);
+                this.doPasteHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoClear(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler15 != null))
+            if ((this.doClearHandler != null))
             {
-                this.simpleHandler15(sender, e);
+                this.doClearHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoClearAll(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler16 != null))
+            if ((this.doClearAllHandler != null))
             {
-                this.simpleHandler16(sender, e);
+                this.doClearAllHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoSelectAll(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler17 != null))
+            if ((this.doSelectAllHandler != null))
             {
-                this.simpleHandler17(sender, e);
+                this.doSelectAllHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoSetShowGrid(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler18 != null))
+            if ((this.doSetShowGridHandler != null))
             {
-                this.simpleHandler18(sender, e);
+                this.doSetShowGridHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoGridPropChange(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler19 != null))
+            if ((this.doGridPropChangeHandler != null))
             {
-                this.simpleHandler19(sender, e);
+                this.doGridPropChangeHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoSetDesignMode(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler20 != null))
+            if ((this.doSetDesignModeHandler != null))
             {
-                this.simpleHandler20(sender, e);
+                this.doSetDesignModeHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoSetSnapToGrid(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler21 != null))
+            if ((this.doSetSnapToGridHandler != null))
             {
-                this.simpleHandler21(sender, e);
+                this.doSetSnapToGridHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoSetGlueToHandle(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler22 != null))
+            if ((this.doSetGlueToHandleHandler != null))
             {
-                this.simpleHandler22(sender, e);
+                this.doSetGlueToHandleHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoSetShowPort(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler23 != null))
+            if ((this.doSetShowPortHandler != null))
             {
-                this.simpleHandler23(sender, e);
+                this.doSetShowPortHandler(sender, e);
             }
         }
 
@@ -1026,49 +1026,49 @@ namespace AxVelvaTro
 
         internal void RaiseOnDoZoomIn(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler24 != null))
+            if ((this.doZoomInHandler != null))
             {
-                this.simpleHandler24(sender, e);
+                this.doZoomInHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoZoomOut(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler25 != null))
+            if ((this.doZoomOutHandler != null))
             {
-                this.simpleHandler25(sender, e);
+                this.doZoomOutHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoZoomToFitPage(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler26 != null))
+            if ((this.doZoomToFitPageHandler != null))
             {
-                this.simpleHandler26(sender, e);
+                this.doZoomToFitPageHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoZoomToFitPageHeight(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler27 != null))
+            if ((this.doZoomToFitPageHeightHandler != null))
             {
-                this.simpleHandler27(sender, e);
+                this.doZoomToFitPageHeightHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoZoomToFitPageWidth(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler28 != null))
+            if ((this.doZoomToFitPageWidthHandler != null))
             {
-                this.simpleHandler28(sender, e);
+                this.doZoomToFitPageWidthHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoZoomToFitSelect(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler29 != null))
+            if ((this.doZoomToFitSelectHandler != null))
             {
-                this.simpleHandler29(sender, e);
+                this.doZoomToFitSelectHandler(sender, e);
             }
         }
 
@@ -1082,9 +1082,9 @@ namespace AxVelvaTro
 
         internal void RaiseOnDoZoomToSelection(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler30 != null))
+            if ((this.doZoomToSelectionHandler != null))
             {
-                this.simpleHandler30(sender, e);
+                this.doZoomToSelectionHandler(sender, e);
             }
         }
 
@@ -1094,9 +1094,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoShowHeaderAndFooterDlgEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler31 != null))
+            if ((this.doShowHeaderAndFooterDlgEventHandler != null))
             {
-                this.simpleHandler31(sender, e);
+                this.doShowHeaderAndFooterDlgEventHandler(sender, e);
             }
         }
 
@@ -1106,9 +1106,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoShowTextDlgEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler32 != null))
+            if ((this.doShowTextDlgEventHandler != null))
             {
-                this.simpleHandler32(sender, e);
+                this.doShowTextDlgEventHandler(sender, e);
             }
         }
 
@@ -1118,9 +1118,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoShowBulletsDlgEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler33 != null))
+            if ((this.doShowBulletsDlgEventHandler != null))
             {
-                this.simpleHandler33(sender, e);
+                this.doShowBulletsDlgEventHandler(sender, e);
             }
         }
 
@@ -1130,9 +1130,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoShowLineDlgEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler34 != null))
+            if ((this.doShowLineDlgEventHandler != null))
             {
-                this.simpleHandler34(sender, e);
+                this.doShowLineDlgEventHandler(sender, e);
             }
         }
 
@@ -1142,9 +1142,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoShowFillDlgEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler35 != null))
+            if ((this.doShowFillDlgEventHandler != null))
             {
-                this.simpleHandler35(sender, e);
+                this.doShowFillDlgEventHandler(sender, e);
             }
         }
 
@@ -1154,9 +1154,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoShowShadowDlgEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler36 != null))
+            if ((this.doShowShadowDlgEventHandler != null))
             {
-                this.simpleHandler36(sender, e);
+                this.doShowShadowDlgEventHandler(sender, e);
             }
         }
 
@@ -1166,9 +1166,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoShowEventDlgEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler37 != null))
+            if ((this.doShowEventDlgEventHandler != null))
             {
-                this.simpleHandler37(sender, e);
+                this.doShowEventDlgEventHandler(sender, e);
             }
         }
 
@@ -1178,9 +1178,9 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoShowCustomDlgEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler38 != null))
+            if ((this.doShowCustomDlgEventHandler != null))
             {
-                this.simpleHandler38(sender, e);
+                this.doShowCustomDlgEventHandler(sender, e);
             }
         }
 
@@ -1191,137 +1191,137 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoDrawSelectEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler39 != null))
+            if ((this.doDrawSelectEventHandler != null))
             {
-                this.simpleHandler39(sender, e);
+                this.doDrawSelectEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawLineEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler40 != null))
+            if ((this.doDrawLineEventHandler != null))
             {
-                this.simpleHandler40(sender, e);
+                this.doDrawLineEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawArrowLineEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler41 != null))
+            if ((this.doDrawArrowLineEventHandler != null))
             {
-                this.simpleHandler41(sender, e);
+                this.doDrawArrowLineEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawCrossLineEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler42 != null))
+            if ((this.doDrawCrossLineEventHandler != null))
             {
-                this.simpleHandler42(sender, e);
+                this.doDrawCrossLineEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawArrowBezierLineEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler43 != null))
+            if ((this.doDrawArrowBezierLineEventHandler != null))
             {
-                this.simpleHandler43(sender, e);
+                this.doDrawArrowBezierLineEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawDimLineEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler44 != null))
+            if ((this.doDrawDimLineEventHandler != null))
             {
-                this.simpleHandler44(sender, e);
+                this.doDrawDimLineEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawFreeLineEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler45 != null))
+            if ((this.doDrawFreeLineEventHandler != null))
             {
-                this.simpleHandler45(sender, e);
+                this.doDrawFreeLineEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawFreeCloseLineEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler46 != null))
+            if ((this.doDrawFreeCloseLineEventHandler != null))
             {
-                this.simpleHandler46(sender, e);
+                this.doDrawFreeCloseLineEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawPolyLineEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler47 != null))
+            if ((this.doDrawPolyLineEventHandler != null))
             {
-                this.simpleHandler47(sender, e);
+                this.doDrawPolyLineEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawPolygonEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler48 != null))
+            if ((this.doDrawPolygonEventHandler != null))
             {
-                this.simpleHandler48(sender, e);
+                this.doDrawPolygonEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawEllipseEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler49 != null))
+            if ((this.doDrawEllipseEventHandler != null))
             {
-                this.simpleHandler49(sender, e);
+                this.doDrawEllipseEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawRectangleEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler50 != null))
+            if ((this.doDrawRectangleEventHandler != null))
             {
-                this.simpleHandler50(sender, e);
+                this.doDrawRectangleEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawRoundRectEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler51 != null))
+            if ((this.doDrawRoundRectEventHandler != null))
             {
-                this.simpleHandler51(sender, e);
+                this.doDrawRoundRectEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawCloseBezierEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler52 != null))
+            if ((this.doDrawCloseBezierEventHandler != null))
             {
-                this.simpleHandler52(sender, e);
+                this.doDrawCloseBezierEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawBezierLineEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler53 != null))
+            if ((this.doDrawBezierLineEventHandler != null))
             {
-                this.simpleHandler53(sender, e);
+                this.doDrawBezierLineEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawStaticEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler54 != null))
+            if ((this.doDrawStaticEventHandler != null))
             {
-                this.simpleHandler54(sender, e);
+                this.doDrawStaticEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawButtonEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler55 != null))
+            if ((this.doDrawButtonEventHandler != null))
             {
-                this.simpleHandler55(sender, e);
+                this.doDrawButtonEventHandler(sender, e);
             }
         }
 
@@ -1331,65 +1331,65 @@ namespace AxVelvaTro
         /// </summary>
         internal void RaiseOnDoDrawImage(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler56 != null))
+            if ((this.doDrawImageHandler != null))
             {
-                this.simpleHandler56(sender, e);
+                this.doDrawImageHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawPortEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler57 != null))
+            if ((this.doDrawPortEventHandler != null))
             {
-                this.simpleHandler57(sender, e);
+                this.doDrawPortEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnDrawCustomRectEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler58 != null))
+            if ((this.drawCustomRectEventHandler != null))
             {
-                this.simpleHandler58(sender, e);
+                this.drawCustomRectEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawLinkNormalEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler59 != null))
+            if ((this.doDrawLinkNormalEventHandler != null))
             {
-                this.simpleHandler59(sender, e);
+                this.doDrawLinkNormalEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawLinkUpRightEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler60 != null))
+            if ((this.doDrawLinkUpRightEventHandler != null))
             {
-                this.simpleHandler60(sender, e);
+                this.doDrawLinkUpRightEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawCornerLinkEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler61 != null))
+            if ((this.doDrawCornerLinkEventHandler != null))
             {
-                this.simpleHandler61(sender, e);
+                this.doDrawCornerLinkEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoDrawBezierLinkEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler62 != null))
+            if ((this.doDrawBezierLinkEventHandler != null))
             {
-                this.simpleHandler62(sender, e);
+                this.doDrawBezierLinkEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoRotateEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler63 != null))
+            if ((this.doRotateEventHandler != null))
             {
-                this.simpleHandler63(sender, e);
+                this.doRotateEventHandler(sender, e);
             }
         }
 
@@ -1408,25 +1408,25 @@ namespace AxVelvaTro
 
         internal void RaiseOnDoCmdAutoPanEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler64 != null))
+            if ((this.doCmdAutoPanEventHandler != null))
             {
-                this.simpleHandler64(sender, e);
+                this.doCmdAutoPanEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnDoEditSpotEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler65 != null))
+            if ((this.doEditSpotEventHandler != null))
             {
-                this.simpleHandler65(sender, e);
+                this.doEditSpotEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnSetModifiedFlagEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler66 != null))
+            if ((this.setModifiedFlagEventHandler != null))
             {
-                this.simpleHandler66(sender, e);
+                this.setModifiedFlagEventHandler(sender, e);
             }
         }
 
@@ -1456,9 +1456,9 @@ namespace AxVelvaTro
 
         internal void RaiseOnDoOnPrepareDC(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler67 != null))
+            if ((this.doOnPrepareDCHandler != null))
             {
-                this.simpleHandler67(sender, e);
+                this.doOnPrepareDCHandler(sender, e);
             }
         }
 
@@ -1540,9 +1540,9 @@ namespace AxVelvaTro
 
         internal void RaiseOnDoDrawTableEvent(object sender, System.EventArgs e)
         {
-            if ((this.simpleHandler68 != null))
+            if ((this.doDrawTableEventHandler != null))
             {
-                this.simpleHandler68(sender, e);
+                this.doDrawTableEventHandler(sender, e);
             }
         }
 

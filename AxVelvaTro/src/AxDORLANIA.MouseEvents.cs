@@ -92,24 +92,24 @@ namespace AxVelvaTro
             add
             {
                 EventHandler handler;
-                EventHandler handler2 = this.simpleHandler67;
+                EventHandler handler2 = this.doOnPrepareDCHandler;
                 do
                 {
                     handler = handler2;
                     EventHandler handler3 = (EventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.simpleHandler67, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.doOnPrepareDCHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
             remove
             {
                 EventHandler handler;
-                EventHandler handler2 = this.simpleHandler67;
+                EventHandler handler2 = this.doOnPrepareDCHandler;
                 do
                 {
                     handler = handler2;
                     EventHandler handler3 = (EventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.simpleHandler67, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.doOnPrepareDCHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
@@ -382,24 +382,24 @@ namespace AxVelvaTro
             add
             {
                 EventHandler handler;
-                EventHandler handler2 = this.simpleHandler68;
+                EventHandler handler2 = this.doDrawTableEventHandler;
                 do
                 {
                     handler = handler2;
                     EventHandler handler3 = (EventHandler) Delegate.Combine(handler, value);
-                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.simpleHandler68, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.doDrawTableEventHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }
             remove
             {
                 EventHandler handler;
-                EventHandler handler2 = this.simpleHandler68;
+                EventHandler handler2 = this.doDrawTableEventHandler;
                 do
                 {
                     handler = handler2;
                     EventHandler handler3 = (EventHandler) Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.simpleHandler68, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.doDrawTableEventHandler, handler3, handler);
                 }
                 while (handler2 != handler);
             }

@@ -14,7 +14,7 @@ namespace AxVelvaTro {
             add {
                 // The field is read once up front. Later passes reuse the value returned by
                 // CompareExchange, so the field is not read again.
-                System.EventHandler h6 = this.simpleHandler1;
+                System.EventHandler h6 = this.afterDeletePointHandler;
                 System.EventHandler h7;
                 // No lock is taken. Each pass builds a new combined list from a snapshot and tries
                 // to publish it atomically. Delegates are immutable, so readers that already hold
@@ -30,12 +30,12 @@ namespace AxVelvaTro {
                     // call returns that newer list instead, and the loop retries against it, so
                     // neither change is lost. A plain "field += value" could drop one of two
                     // racing updates.
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler1, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterDeletePointHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                System.EventHandler h6 = this.simpleHandler1;
+                System.EventHandler h6 = this.afterDeletePointHandler;
                 System.EventHandler h7;
                 // This loop has the same shape as the add loop. The difference is that each retry
                 // removes from the newest snapshot, so a handler that was added concurrently is
@@ -49,7 +49,7 @@ namespace AxVelvaTro {
                     System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Remove(h7, value)));
                     // Removing the only handler returns null. A later raise must therefore check
                     // for null before invoking.
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler1, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterDeletePointHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -61,19 +61,19 @@ namespace AxVelvaTro {
         /// </summary>
         public event System.EventHandler AfterRemoveShape {
             add {
-                System.EventHandler h6 = this.simpleHandler2;
+                System.EventHandler h6 = this.afterRemoveShapeHandler;
                 System.EventHandler h7;
                 do {
                     h7 = h6;
                     // If two threads add handlers here at the same moment, both end up in the list
                     // in the order their swaps succeeded. One of the threads loops once more.
                     System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler2, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterRemoveShapeHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                System.EventHandler h6 = this.simpleHandler2;
+                System.EventHandler h6 = this.afterRemoveShapeHandler;
                 System.EventHandler h7;
                 do {
                     h7 = h6;
@@ -81,7 +81,7 @@ namespace AxVelvaTro {
                     // The field is updated only when the result of Remove is published. Handlers
                     // that are already being invoked from an older snapshot still run for that
                     // raise.
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler2, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterRemoveShapeHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -91,22 +91,22 @@ namespace AxVelvaTro {
             add {
                 // Only the snapshot is copied here. The field can change under this line, and the
                 // check in the loop condition catches that.
-                System.EventHandler h6 = this.simpleHandler3;
+                System.EventHandler h6 = this.afterResizeShapeHandler;
                 System.EventHandler h7;
                 do {
                     h7 = h6;
                     System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler3, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterResizeShapeHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                System.EventHandler h6 = this.simpleHandler3;
+                System.EventHandler h6 = this.afterResizeShapeHandler;
                 System.EventHandler h7;
                 do {
                     h7 = h6;
                     System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler3, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterResizeShapeHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -116,22 +116,22 @@ namespace AxVelvaTro {
             add {
                 // Combining onto a null snapshot gives the value itself. The first subscriber
                 // therefore needs no special case.
-                System.EventHandler h6 = this.simpleHandler4;
+                System.EventHandler h6 = this.afterRotateShapeHandler;
                 System.EventHandler h7;
                 do {
                     h7 = h6;
                     System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler4, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterRotateShapeHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                System.EventHandler h6 = this.simpleHandler4;
+                System.EventHandler h6 = this.afterRotateShapeHandler;
                 System.EventHandler h7;
                 do {
                     h7 = h6;
                     System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler4, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterRotateShapeHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -439,22 +439,22 @@ namespace AxVelvaTro {
         /// </summary>
         public event System.EventHandler DocModified {
             add {
-                System.EventHandler h6 = this.simpleHandler5;
+                System.EventHandler h6 = this.docModifiedHandler;
                 System.EventHandler h7;
                 do {
                     h7 = h6;
                     System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler5, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.docModifiedHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                System.EventHandler h6 = this.simpleHandler5;
+                System.EventHandler h6 = this.docModifiedHandler;
                 System.EventHandler h7;
                 do {
                     h7 = h6;
                     System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler5, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.docModifiedHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
@@ -543,22 +543,22 @@ namespace AxVelvaTro {
         /// </summary>
         public event System.EventHandler DoShowProtDlgEvent {
             add {
-                System.EventHandler h6 = this.simpleHandler6;
+                System.EventHandler h6 = this.doShowProtDlgEventHandler;
                 System.EventHandler h7;
                 do {
                     h7 = h6;
                     System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler6, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.doShowProtDlgEventHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }
             remove {
-                System.EventHandler h6 = this.simpleHandler6;
+                System.EventHandler h6 = this.doShowProtDlgEventHandler;
                 System.EventHandler h7;
                 do {
                     h7 = h6;
                     System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.simpleHandler6, h8, h7);
+                    h6 = System.Threading.Interlocked.CompareExchange(ref this.doShowProtDlgEventHandler, h8, h7);
                 }
                 while ((h6 != h7));
             }

@@ -17,10 +17,10 @@ namespace AxVelvaTro
         {
             // Adding the same handler twice makes it run twice, and it then takes two removes to
             // drop both.
-            add { simpleHandler30 += value; }
+            add { doZoomToSelectionHandler += value; }
             // Removing a handler that was never added leaves the list unchanged and throws
             // nothing. Removing the last handler leaves the backing field null.
-            remove { simpleHandler30 -= value; }
+            remove { doZoomToSelectionHandler -= value; }
         }
         
         /// <summary>
@@ -29,50 +29,50 @@ namespace AxVelvaTro
         /// </summary>
         public event System.EventHandler DoShowHeaderAndFooterDlgEvent
         {
-            add { simpleHandler31 += value; }
-            remove { simpleHandler31 -= value; }
+            add { doShowHeaderAndFooterDlgEventHandler += value; }
+            remove { doShowHeaderAndFooterDlgEventHandler -= value; }
         }
         
         public event System.EventHandler DoShowTextDlgEvent
         {
-            add { simpleHandler32 += value; }
-            remove { simpleHandler32 -= value; }
+            add { doShowTextDlgEventHandler += value; }
+            remove { doShowTextDlgEventHandler -= value; }
         }
         
         public event System.EventHandler DoShowBulletsDlgEvent
         {
-            add { simpleHandler33 += value; }
-            remove { simpleHandler33 -= value; }
+            add { doShowBulletsDlgEventHandler += value; }
+            remove { doShowBulletsDlgEventHandler -= value; }
         }
         
         public event System.EventHandler DoShowLineDlgEvent
         {
-            add { simpleHandler34 += value; }
-            remove { simpleHandler34 -= value; }
+            add { doShowLineDlgEventHandler += value; }
+            remove { doShowLineDlgEventHandler -= value; }
         }
         
         public event System.EventHandler DoShowFillDlgEvent
         {
-            add { simpleHandler35 += value; }
-            remove { simpleHandler35 -= value; }
+            add { doShowFillDlgEventHandler += value; }
+            remove { doShowFillDlgEventHandler -= value; }
         }
         
         public event System.EventHandler DoShowShadowDlgEvent
         {
-            add { simpleHandler36 += value; }
-            remove { simpleHandler36 -= value; }
+            add { doShowShadowDlgEventHandler += value; }
+            remove { doShowShadowDlgEventHandler -= value; }
         }
         
         public event System.EventHandler DoShowEventDlgEvent
         {
-            add { simpleHandler37 += value; }
-            remove { simpleHandler37 -= value; }
+            add { doShowEventDlgEventHandler += value; }
+            remove { doShowEventDlgEventHandler -= value; }
         }
         
         public event System.EventHandler DoShowCustomDlgEvent
         {
-            add { simpleHandler38 += value; }
-            remove { simpleHandler38 -= value; }
+            add { doShowCustomDlgEventHandler += value; }
+            remove { doShowCustomDlgEventHandler -= value; }
         }
         
         /// <summary>
@@ -81,50 +81,50 @@ namespace AxVelvaTro
         /// </summary>
         public event System.EventHandler DoDrawSelectEvent
         {
-            add { simpleHandler39 += value; }
-            remove { simpleHandler39 -= value; }
+            add { doDrawSelectEventHandler += value; }
+            remove { doDrawSelectEventHandler -= value; }
         }
         
         public event System.EventHandler DoDrawLineEvent
         {
-            add { simpleHandler40 += value; }
-            remove { simpleHandler40 -= value; }
+            add { doDrawLineEventHandler += value; }
+            remove { doDrawLineEventHandler -= value; }
         }
         
         public event System.EventHandler DoDrawArrowLineEvent
         {
-            add { simpleHandler41 += value; }
-            remove { simpleHandler41 -= value; }
+            add { doDrawArrowLineEventHandler += value; }
+            remove { doDrawArrowLineEventHandler -= value; }
         }
         
         public event System.EventHandler DoDrawCrossLineEvent
         {
-            add { simpleHandler42 += value; }
-            remove { simpleHandler42 -= value; }
+            add { doDrawCrossLineEventHandler += value; }
+            remove { doDrawCrossLineEventHandler -= value; }
         }
         
         public event System.EventHandler DoDrawArrowBezierLineEvent
         {
-            add { simpleHandler43 += value; }
-            remove { simpleHandler43 -= value; }
+            add { doDrawArrowBezierLineEventHandler += value; }
+            remove { doDrawArrowBezierLineEventHandler -= value; }
         }
         
         public event System.EventHandler DoDrawDimLineEvent
         {
-            add { simpleHandler44 += value; }
-            remove { simpleHandler44 -= value; }
+            add { doDrawDimLineEventHandler += value; }
+            remove { doDrawDimLineEventHandler -= value; }
         }
         
         public event System.EventHandler DoDrawFreeLineEvent
         {
-            add { simpleHandler45 += value; }
-            remove { simpleHandler45 -= value; }
+            add { doDrawFreeLineEventHandler += value; }
+            remove { doDrawFreeLineEventHandler -= value; }
         }
         
         public event System.EventHandler DoDrawFreeCloseLineEvent
         {
-            add { simpleHandler46 += value; }
-            remove { simpleHandler46 -= value; }
+            add { doDrawFreeCloseLineEventHandler += value; }
+            remove { doDrawFreeCloseLineEventHandler -= value; }
         }
         
         /// <summary>
@@ -133,56 +133,56 @@ namespace AxVelvaTro
         /// </summary>
         public event System.EventHandler DoDrawPolyLineEvent
         {
-            add { simpleHandler47 += value; }
-            remove { simpleHandler47 -= value; }
+            add { doDrawPolyLineEventHandler += value; }
+            remove { doDrawPolyLineEventHandler -= value; }
         }
         
         public event System.EventHandler DoDrawPolygonEvent
         {
-            add { simpleHandler48 += value; }
-            remove { simpleHandler48 -= value; }
+            add { doDrawPolygonEventHandler += value; }
+            remove { doDrawPolygonEventHandler -= value; }
         }
         
         public event System.EventHandler DoDrawEllipseEvent
         {
-            add { simpleHandler49 += value; }
-            remove { simpleHandler49 -= value; }
+            add { doDrawEllipseEventHandler += value; }
+            remove { doDrawEllipseEventHandler -= value; }
         }
         
         public event System.EventHandler DoDrawRectangleEvent
         {
-            add { simpleHandler50 += value; }
-            remove { simpleHandler50 -= value; }
+            add { doDrawRectangleEventHandler += value; }
+            remove { doDrawRectangleEventHandler -= value; }
         }
         
         public event System.EventHandler DoDrawRoundRectEvent
         {
-            add { simpleHandler51 += value; }
-            remove { simpleHandler51 -= value; }
+            add { doDrawRoundRectEventHandler += value; }
+            remove { doDrawRoundRectEventHandler -= value; }
         }
         
         public event System.EventHandler DoDrawCloseBezierEvent
         {
-            add { simpleHandler52 += value; }
-            remove { simpleHandler52 -= value; }
+            add { doDrawCloseBezierEventHandler += value; }
+            remove { doDrawCloseBezierEventHandler -= value; }
         }
         
         public event System.EventHandler DoDrawBezierLineEvent
         {
-            add { simpleHandler53 += value; }
-            remove { simpleHandler53 -= value; }
+            add { doDrawBezierLineEventHandler += value; }
+            remove { doDrawBezierLineEventHandler -= value; }
         }
         
         public event System.EventHandler DoDrawStaticEvent
         {
-            add { simpleHandler54 += value; }
-            remove { simpleHandler54 -= value; }
+            add { doDrawStaticEventHandler += value; }
+            remove { doDrawStaticEventHandler -= value; }
         }
         
         public event System.EventHandler DoDrawButtonEvent
         {
-            add { simpleHandler55 += value; }
-            remove { simpleHandler55 -= value; }
+            add { doDrawButtonEventHandler += value; }
+            remove { doDrawButtonEventHandler -= value; }
         }
         
         /// <summary>
@@ -191,14 +191,14 @@ namespace AxVelvaTro
         /// </summary>
         public event System.EventHandler DoDrawImage
         {
-            add { simpleHandler56 += value; }
-            remove { simpleHandler56 -= value; }
+            add { doDrawImageHandler += value; }
+            remove { doDrawImageHandler -= value; }
         }
         
         public event System.EventHandler DoDrawPortEvent
         {
-            add { simpleHandler57 += value; }
-            remove { simpleHandler57 -= value; }
+            add { doDrawPortEventHandler += value; }
+            remove { doDrawPortEventHandler -= value; }
         }
         
         /// <summary>
@@ -207,38 +207,38 @@ namespace AxVelvaTro
         /// </summary>
         public event System.EventHandler DrawCustomRectEvent
         {
-            add { simpleHandler58 += value; }
-            remove { simpleHandler58 -= value; }
+            add { drawCustomRectEventHandler += value; }
+            remove { drawCustomRectEventHandler -= value; }
         }
         
         public event System.EventHandler DoDrawLinkNormalEvent
         {
-            add { simpleHandler59 += value; }
-            remove { simpleHandler59 -= value; }
+            add { doDrawLinkNormalEventHandler += value; }
+            remove { doDrawLinkNormalEventHandler -= value; }
         }
         
         public event System.EventHandler DoDrawLinkUpRightEvent
         {
-            add { simpleHandler60 += value; }
-            remove { simpleHandler60 -= value; }
+            add { doDrawLinkUpRightEventHandler += value; }
+            remove { doDrawLinkUpRightEventHandler -= value; }
         }
         
         public event System.EventHandler DoDrawCornerLinkEvent
         {
-            add { simpleHandler61 += value; }
-            remove { simpleHandler61 -= value; }
+            add { doDrawCornerLinkEventHandler += value; }
+            remove { doDrawCornerLinkEventHandler -= value; }
         }
         
         public event System.EventHandler DoDrawBezierLinkEvent
         {
-            add { simpleHandler62 += value; }
-            remove { simpleHandler62 -= value; }
+            add { doDrawBezierLinkEventHandler += value; }
+            remove { doDrawBezierLinkEventHandler -= value; }
         }
         
         public event System.EventHandler DoRotateEvent
         {
-            add { simpleHandler63 += value; }
-            remove { simpleHandler63 -= value; }
+            add { doRotateEventHandler += value; }
+            remove { doRotateEventHandler -= value; }
         }
         
         /// <summary>
@@ -254,14 +254,14 @@ namespace AxVelvaTro
         
         public event System.EventHandler DoCmdAutoPanEvent
         {
-            add { simpleHandler64 += value; }
-            remove { simpleHandler64 -= value; }
+            add { doCmdAutoPanEventHandler += value; }
+            remove { doCmdAutoPanEventHandler -= value; }
         }
         
         public event System.EventHandler DoEditSpotEvent
         {
-            add { simpleHandler65 += value; }
-            remove { simpleHandler65 -= value; }
+            add { doEditSpotEventHandler += value; }
+            remove { doEditSpotEventHandler -= value; }
         }
         
         /// <summary>
@@ -270,8 +270,8 @@ namespace AxVelvaTro
         /// </summary>
         public event System.EventHandler SetModifiedFlagEvent
         {
-            add { simpleHandler66 += value; }
-            remove { simpleHandler66 -= value; }
+            add { setModifiedFlagEventHandler += value; }
+            remove { setModifiedFlagEventHandler -= value; }
         }
     }
 }
