@@ -14,44 +14,44 @@ namespace AxVelvaTro {
             add {
                 // The field is read once up front. Later passes reuse the value returned by
                 // CompareExchange, so the field is not read again.
-                System.EventHandler h6 = this.afterDeletePointHandler;
-                System.EventHandler h7;
+                System.EventHandler current = this.afterDeletePointHandler;
+                System.EventHandler snapshot;
                 // No lock is taken. Each pass builds a new combined list from a snapshot and tries
                 // to publish it atomically. Delegates are immutable, so readers that already hold
                 // the old list keep a consistent set of handlers.
                 do {
-                    h7 = h6;
-                    // Combine returns a new delegate and leaves h7 untouched. A null h7 yields
-                    // just the value, and a null value yields h7 unchanged. Adding the same
-                    // handler twice lists it twice, so it runs twice per raise.
-                    System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Combine(h7, value)));
-                    // The swap succeeds only if the field still holds h7, the list this pass was
-                    // built from. If another thread subscribed or unsubscribed in between, the
+                    snapshot = current;
+                    // Combine returns a new delegate and leaves snapshot untouched. A null
+                    // snapshot yields just the value, and a null value yields snapshot unchanged.
+                    // Adding the same handler twice lists it twice, so it runs twice per raise.
+                    System.EventHandler updated = ((System.EventHandler)(System.Delegate.Combine(snapshot, value)));
+                    // The swap succeeds only if the field still holds snapshot, the list this pass
+                    // was built from. If another thread subscribed or unsubscribed in between, the
                     // call returns that newer list instead, and the loop retries against it, so
                     // neither change is lost. A plain "field += value" could drop one of two
                     // racing updates.
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterDeletePointHandler, h8, h7);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.afterDeletePointHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                System.EventHandler h6 = this.afterDeletePointHandler;
-                System.EventHandler h7;
+                System.EventHandler current = this.afterDeletePointHandler;
+                System.EventHandler snapshot;
                 // This loop has the same shape as the add loop. The difference is that each retry
                 // removes from the newest snapshot, so a handler that was added concurrently is
                 // still found.
                 do {
-                    h7 = h6;
+                    snapshot = current;
                     // Remove takes out only the last occurrence of the value. A handler added
                     // twice stays subscribed once after one removal. Removing a handler that was
-                    // never added leaves h7 unchanged, and the swap then stores the same list
-                    // back.
-                    System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Remove(h7, value)));
+                    // never added leaves snapshot unchanged, and the swap then stores the same
+                    // list back.
+                    System.EventHandler updated = ((System.EventHandler)(System.Delegate.Remove(snapshot, value)));
                     // Removing the only handler returns null. A later raise must therefore check
                     // for null before invoking.
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterDeletePointHandler, h8, h7);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.afterDeletePointHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -61,29 +61,29 @@ namespace AxVelvaTro {
         /// </summary>
         public event System.EventHandler AfterRemoveShape {
             add {
-                System.EventHandler h6 = this.afterRemoveShapeHandler;
-                System.EventHandler h7;
+                System.EventHandler current = this.afterRemoveShapeHandler;
+                System.EventHandler snapshot;
                 do {
-                    h7 = h6;
+                    snapshot = current;
                     // If two threads add handlers here at the same moment, both end up in the list
                     // in the order their swaps succeeded. One of the threads loops once more.
-                    System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterRemoveShapeHandler, h8, h7);
+                    System.EventHandler updated = ((System.EventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.afterRemoveShapeHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                System.EventHandler h6 = this.afterRemoveShapeHandler;
-                System.EventHandler h7;
+                System.EventHandler current = this.afterRemoveShapeHandler;
+                System.EventHandler snapshot;
                 do {
-                    h7 = h6;
-                    System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Remove(h7, value)));
+                    snapshot = current;
+                    System.EventHandler updated = ((System.EventHandler)(System.Delegate.Remove(snapshot, value)));
                     // The field is updated only when the result of Remove is published. Handlers
                     // that are already being invoked from an older snapshot still run for that
                     // raise.
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterRemoveShapeHandler, h8, h7);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.afterRemoveShapeHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -91,24 +91,24 @@ namespace AxVelvaTro {
             add {
                 // Only the snapshot is copied here. The field can change under this line, and the
                 // check in the loop condition catches that.
-                System.EventHandler h6 = this.afterResizeShapeHandler;
-                System.EventHandler h7;
+                System.EventHandler current = this.afterResizeShapeHandler;
+                System.EventHandler snapshot;
                 do {
-                    h7 = h6;
-                    System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterResizeShapeHandler, h8, h7);
+                    snapshot = current;
+                    System.EventHandler updated = ((System.EventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.afterResizeShapeHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                System.EventHandler h6 = this.afterResizeShapeHandler;
-                System.EventHandler h7;
+                System.EventHandler current = this.afterResizeShapeHandler;
+                System.EventHandler snapshot;
                 do {
-                    h7 = h6;
-                    System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterResizeShapeHandler, h8, h7);
+                    snapshot = current;
+                    System.EventHandler updated = ((System.EventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.afterResizeShapeHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -116,24 +116,24 @@ namespace AxVelvaTro {
             add {
                 // Combining onto a null snapshot gives the value itself. The first subscriber
                 // therefore needs no special case.
-                System.EventHandler h6 = this.afterRotateShapeHandler;
-                System.EventHandler h7;
+                System.EventHandler current = this.afterRotateShapeHandler;
+                System.EventHandler snapshot;
                 do {
-                    h7 = h6;
-                    System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterRotateShapeHandler, h8, h7);
+                    snapshot = current;
+                    System.EventHandler updated = ((System.EventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.afterRotateShapeHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                System.EventHandler h6 = this.afterRotateShapeHandler;
-                System.EventHandler h7;
+                System.EventHandler current = this.afterRotateShapeHandler;
+                System.EventHandler snapshot;
                 do {
-                    h7 = h6;
-                    System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterRotateShapeHandler, h8, h7);
+                    snapshot = current;
+                    System.EventHandler updated = ((System.EventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.afterRotateShapeHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -143,26 +143,26 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_AfterAddShapeEventHandler AfterAddShape {
             add {
-                _DUCCUMLEvents_AfterAddShapeEventHandler h6 = this.afterAddShapeHandler;
-                _DUCCUMLEvents_AfterAddShapeEventHandler h7;
+                _DUCCUMLEvents_AfterAddShapeEventHandler current = this.afterAddShapeHandler;
+                _DUCCUMLEvents_AfterAddShapeEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    // This cast cannot fail when h7 and value share the handler type, because
+                    snapshot = current;
+                    // This cast cannot fail when snapshot and value share the handler type, because
                     // Combine keeps the type of its operands.
-                    _DUCCUMLEvents_AfterAddShapeEventHandler h8 = ((_DUCCUMLEvents_AfterAddShapeEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterAddShapeHandler, h8, h7);
+                    _DUCCUMLEvents_AfterAddShapeEventHandler updated = ((_DUCCUMLEvents_AfterAddShapeEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.afterAddShapeHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                _DUCCUMLEvents_AfterAddShapeEventHandler h6 = this.afterAddShapeHandler;
-                _DUCCUMLEvents_AfterAddShapeEventHandler h7;
+                _DUCCUMLEvents_AfterAddShapeEventHandler current = this.afterAddShapeHandler;
+                _DUCCUMLEvents_AfterAddShapeEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_AfterAddShapeEventHandler h8 = ((_DUCCUMLEvents_AfterAddShapeEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterAddShapeHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_AfterAddShapeEventHandler updated = ((_DUCCUMLEvents_AfterAddShapeEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.afterAddShapeHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -172,27 +172,27 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_BeforeRemoveShapeEventHandler BeforeRemoveShape {
             add {
-                _DUCCUMLEvents_BeforeRemoveShapeEventHandler h6 = this.beforeRemoveShapeHandler;
-                _DUCCUMLEvents_BeforeRemoveShapeEventHandler h7;
+                _DUCCUMLEvents_BeforeRemoveShapeEventHandler current = this.beforeRemoveShapeHandler;
+                _DUCCUMLEvents_BeforeRemoveShapeEventHandler snapshot;
                 do {
-                    h7 = h6;
+                    snapshot = current;
                     // Handlers are kept in subscription order. If the arguments of this handler
                     // type carry a result back, each later handler sees what the earlier ones
                     // left.
-                    _DUCCUMLEvents_BeforeRemoveShapeEventHandler h8 = ((_DUCCUMLEvents_BeforeRemoveShapeEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeRemoveShapeHandler, h8, h7);
+                    _DUCCUMLEvents_BeforeRemoveShapeEventHandler updated = ((_DUCCUMLEvents_BeforeRemoveShapeEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.beforeRemoveShapeHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                _DUCCUMLEvents_BeforeRemoveShapeEventHandler h6 = this.beforeRemoveShapeHandler;
-                _DUCCUMLEvents_BeforeRemoveShapeEventHandler h7;
+                _DUCCUMLEvents_BeforeRemoveShapeEventHandler current = this.beforeRemoveShapeHandler;
+                _DUCCUMLEvents_BeforeRemoveShapeEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_BeforeRemoveShapeEventHandler h8 = ((_DUCCUMLEvents_BeforeRemoveShapeEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeRemoveShapeHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_BeforeRemoveShapeEventHandler updated = ((_DUCCUMLEvents_BeforeRemoveShapeEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.beforeRemoveShapeHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -202,24 +202,24 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_ActionDoneEventHandler ActionDone {
             add {
-                _DUCCUMLEvents_ActionDoneEventHandler h6 = this.actionDoneHandler;
-                _DUCCUMLEvents_ActionDoneEventHandler h7;
+                _DUCCUMLEvents_ActionDoneEventHandler current = this.actionDoneHandler;
+                _DUCCUMLEvents_ActionDoneEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_ActionDoneEventHandler h8 = ((_DUCCUMLEvents_ActionDoneEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.actionDoneHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_ActionDoneEventHandler updated = ((_DUCCUMLEvents_ActionDoneEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.actionDoneHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                _DUCCUMLEvents_ActionDoneEventHandler h6 = this.actionDoneHandler;
-                _DUCCUMLEvents_ActionDoneEventHandler h7;
+                _DUCCUMLEvents_ActionDoneEventHandler current = this.actionDoneHandler;
+                _DUCCUMLEvents_ActionDoneEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_ActionDoneEventHandler h8 = ((_DUCCUMLEvents_ActionDoneEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.actionDoneHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_ActionDoneEventHandler updated = ((_DUCCUMLEvents_ActionDoneEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.actionDoneHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -229,24 +229,24 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_BeforeDragShapeEventHandler BeforeDragShape {
             add {
-                _DUCCUMLEvents_BeforeDragShapeEventHandler h6 = this.beforeDragShapeHandler;
-                _DUCCUMLEvents_BeforeDragShapeEventHandler h7;
+                _DUCCUMLEvents_BeforeDragShapeEventHandler current = this.beforeDragShapeHandler;
+                _DUCCUMLEvents_BeforeDragShapeEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_BeforeDragShapeEventHandler h8 = ((_DUCCUMLEvents_BeforeDragShapeEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeDragShapeHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_BeforeDragShapeEventHandler updated = ((_DUCCUMLEvents_BeforeDragShapeEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.beforeDragShapeHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                _DUCCUMLEvents_BeforeDragShapeEventHandler h6 = this.beforeDragShapeHandler;
-                _DUCCUMLEvents_BeforeDragShapeEventHandler h7;
+                _DUCCUMLEvents_BeforeDragShapeEventHandler current = this.beforeDragShapeHandler;
+                _DUCCUMLEvents_BeforeDragShapeEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_BeforeDragShapeEventHandler h8 = ((_DUCCUMLEvents_BeforeDragShapeEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeDragShapeHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_BeforeDragShapeEventHandler updated = ((_DUCCUMLEvents_BeforeDragShapeEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.beforeDragShapeHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -256,24 +256,24 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_BeforeShapeDropEventHandler BeforeShapeDrop {
             add {
-                _DUCCUMLEvents_BeforeShapeDropEventHandler h6 = this.beforeShapeDropHandler;
-                _DUCCUMLEvents_BeforeShapeDropEventHandler h7;
+                _DUCCUMLEvents_BeforeShapeDropEventHandler current = this.beforeShapeDropHandler;
+                _DUCCUMLEvents_BeforeShapeDropEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_BeforeShapeDropEventHandler h8 = ((_DUCCUMLEvents_BeforeShapeDropEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeShapeDropHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_BeforeShapeDropEventHandler updated = ((_DUCCUMLEvents_BeforeShapeDropEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.beforeShapeDropHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                _DUCCUMLEvents_BeforeShapeDropEventHandler h6 = this.beforeShapeDropHandler;
-                _DUCCUMLEvents_BeforeShapeDropEventHandler h7;
+                _DUCCUMLEvents_BeforeShapeDropEventHandler current = this.beforeShapeDropHandler;
+                _DUCCUMLEvents_BeforeShapeDropEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_BeforeShapeDropEventHandler h8 = ((_DUCCUMLEvents_BeforeShapeDropEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeShapeDropHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_BeforeShapeDropEventHandler updated = ((_DUCCUMLEvents_BeforeShapeDropEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.beforeShapeDropHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -282,24 +282,24 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_BeforeDeleteShapeEventHandler BeforeDeleteShape {
             add {
-                _DUCCUMLEvents_BeforeDeleteShapeEventHandler h6 = this.beforeDeleteShapeHandler;
-                _DUCCUMLEvents_BeforeDeleteShapeEventHandler h7;
+                _DUCCUMLEvents_BeforeDeleteShapeEventHandler current = this.beforeDeleteShapeHandler;
+                _DUCCUMLEvents_BeforeDeleteShapeEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_BeforeDeleteShapeEventHandler h8 = ((_DUCCUMLEvents_BeforeDeleteShapeEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeDeleteShapeHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_BeforeDeleteShapeEventHandler updated = ((_DUCCUMLEvents_BeforeDeleteShapeEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.beforeDeleteShapeHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                _DUCCUMLEvents_BeforeDeleteShapeEventHandler h6 = this.beforeDeleteShapeHandler;
-                _DUCCUMLEvents_BeforeDeleteShapeEventHandler h7;
+                _DUCCUMLEvents_BeforeDeleteShapeEventHandler current = this.beforeDeleteShapeHandler;
+                _DUCCUMLEvents_BeforeDeleteShapeEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_BeforeDeleteShapeEventHandler h8 = ((_DUCCUMLEvents_BeforeDeleteShapeEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeDeleteShapeHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_BeforeDeleteShapeEventHandler updated = ((_DUCCUMLEvents_BeforeDeleteShapeEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.beforeDeleteShapeHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -309,24 +309,24 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_BeforeChangeLinkPortEventHandler BeforeChangeLinkPort {
             add {
-                _DUCCUMLEvents_BeforeChangeLinkPortEventHandler h6 = this.beforeChangeLinkPortHandler;
-                _DUCCUMLEvents_BeforeChangeLinkPortEventHandler h7;
+                _DUCCUMLEvents_BeforeChangeLinkPortEventHandler current = this.beforeChangeLinkPortHandler;
+                _DUCCUMLEvents_BeforeChangeLinkPortEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_BeforeChangeLinkPortEventHandler h8 = ((_DUCCUMLEvents_BeforeChangeLinkPortEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeChangeLinkPortHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_BeforeChangeLinkPortEventHandler updated = ((_DUCCUMLEvents_BeforeChangeLinkPortEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.beforeChangeLinkPortHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                _DUCCUMLEvents_BeforeChangeLinkPortEventHandler h6 = this.beforeChangeLinkPortHandler;
-                _DUCCUMLEvents_BeforeChangeLinkPortEventHandler h7;
+                _DUCCUMLEvents_BeforeChangeLinkPortEventHandler current = this.beforeChangeLinkPortHandler;
+                _DUCCUMLEvents_BeforeChangeLinkPortEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_BeforeChangeLinkPortEventHandler h8 = ((_DUCCUMLEvents_BeforeChangeLinkPortEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeChangeLinkPortHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_BeforeChangeLinkPortEventHandler updated = ((_DUCCUMLEvents_BeforeChangeLinkPortEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.beforeChangeLinkPortHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -335,24 +335,24 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_BeforeLinkAddedEventHandler BeforeLinkAdded {
             add {
-                _DUCCUMLEvents_BeforeLinkAddedEventHandler h6 = this.beforeLinkAddedHandler;
-                _DUCCUMLEvents_BeforeLinkAddedEventHandler h7;
+                _DUCCUMLEvents_BeforeLinkAddedEventHandler current = this.beforeLinkAddedHandler;
+                _DUCCUMLEvents_BeforeLinkAddedEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_BeforeLinkAddedEventHandler h8 = ((_DUCCUMLEvents_BeforeLinkAddedEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeLinkAddedHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_BeforeLinkAddedEventHandler updated = ((_DUCCUMLEvents_BeforeLinkAddedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.beforeLinkAddedHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                _DUCCUMLEvents_BeforeLinkAddedEventHandler h6 = this.beforeLinkAddedHandler;
-                _DUCCUMLEvents_BeforeLinkAddedEventHandler h7;
+                _DUCCUMLEvents_BeforeLinkAddedEventHandler current = this.beforeLinkAddedHandler;
+                _DUCCUMLEvents_BeforeLinkAddedEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_BeforeLinkAddedEventHandler h8 = ((_DUCCUMLEvents_BeforeLinkAddedEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeLinkAddedHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_BeforeLinkAddedEventHandler updated = ((_DUCCUMLEvents_BeforeLinkAddedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.beforeLinkAddedHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -361,24 +361,24 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_BeforeDrawLinkEventHandler BeforeDrawLink {
             add {
-                _DUCCUMLEvents_BeforeDrawLinkEventHandler h6 = this.beforeDrawLinkHandler;
-                _DUCCUMLEvents_BeforeDrawLinkEventHandler h7;
+                _DUCCUMLEvents_BeforeDrawLinkEventHandler current = this.beforeDrawLinkHandler;
+                _DUCCUMLEvents_BeforeDrawLinkEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_BeforeDrawLinkEventHandler h8 = ((_DUCCUMLEvents_BeforeDrawLinkEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeDrawLinkHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_BeforeDrawLinkEventHandler updated = ((_DUCCUMLEvents_BeforeDrawLinkEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.beforeDrawLinkHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                _DUCCUMLEvents_BeforeDrawLinkEventHandler h6 = this.beforeDrawLinkHandler;
-                _DUCCUMLEvents_BeforeDrawLinkEventHandler h7;
+                _DUCCUMLEvents_BeforeDrawLinkEventHandler current = this.beforeDrawLinkHandler;
+                _DUCCUMLEvents_BeforeDrawLinkEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_BeforeDrawLinkEventHandler h8 = ((_DUCCUMLEvents_BeforeDrawLinkEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeDrawLinkHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_BeforeDrawLinkEventHandler updated = ((_DUCCUMLEvents_BeforeDrawLinkEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.beforeDrawLinkHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -387,24 +387,24 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_BeforeLinkCreatedEventHandler BeforeLinkCreated {
             add {
-                _DUCCUMLEvents_BeforeLinkCreatedEventHandler h6 = this.beforeLinkCreatedHandler;
-                _DUCCUMLEvents_BeforeLinkCreatedEventHandler h7;
+                _DUCCUMLEvents_BeforeLinkCreatedEventHandler current = this.beforeLinkCreatedHandler;
+                _DUCCUMLEvents_BeforeLinkCreatedEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_BeforeLinkCreatedEventHandler h8 = ((_DUCCUMLEvents_BeforeLinkCreatedEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeLinkCreatedHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_BeforeLinkCreatedEventHandler updated = ((_DUCCUMLEvents_BeforeLinkCreatedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.beforeLinkCreatedHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                _DUCCUMLEvents_BeforeLinkCreatedEventHandler h6 = this.beforeLinkCreatedHandler;
-                _DUCCUMLEvents_BeforeLinkCreatedEventHandler h7;
+                _DUCCUMLEvents_BeforeLinkCreatedEventHandler current = this.beforeLinkCreatedHandler;
+                _DUCCUMLEvents_BeforeLinkCreatedEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_BeforeLinkCreatedEventHandler h8 = ((_DUCCUMLEvents_BeforeLinkCreatedEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeLinkCreatedHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_BeforeLinkCreatedEventHandler updated = ((_DUCCUMLEvents_BeforeLinkCreatedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.beforeLinkCreatedHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -413,24 +413,24 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_AllowEditingEventHandler AllowEditing {
             add {
-                _DUCCUMLEvents_AllowEditingEventHandler h6 = this.allowEditingHandler;
-                _DUCCUMLEvents_AllowEditingEventHandler h7;
+                _DUCCUMLEvents_AllowEditingEventHandler current = this.allowEditingHandler;
+                _DUCCUMLEvents_AllowEditingEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_AllowEditingEventHandler h8 = ((_DUCCUMLEvents_AllowEditingEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.allowEditingHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_AllowEditingEventHandler updated = ((_DUCCUMLEvents_AllowEditingEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.allowEditingHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                _DUCCUMLEvents_AllowEditingEventHandler h6 = this.allowEditingHandler;
-                _DUCCUMLEvents_AllowEditingEventHandler h7;
+                _DUCCUMLEvents_AllowEditingEventHandler current = this.allowEditingHandler;
+                _DUCCUMLEvents_AllowEditingEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_AllowEditingEventHandler h8 = ((_DUCCUMLEvents_AllowEditingEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.allowEditingHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_AllowEditingEventHandler updated = ((_DUCCUMLEvents_AllowEditingEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.allowEditingHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -439,24 +439,24 @@ namespace AxVelvaTro {
         /// </summary>
         public event System.EventHandler DocModified {
             add {
-                System.EventHandler h6 = this.docModifiedHandler;
-                System.EventHandler h7;
+                System.EventHandler current = this.docModifiedHandler;
+                System.EventHandler snapshot;
                 do {
-                    h7 = h6;
-                    System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.docModifiedHandler, h8, h7);
+                    snapshot = current;
+                    System.EventHandler updated = ((System.EventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.docModifiedHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                System.EventHandler h6 = this.docModifiedHandler;
-                System.EventHandler h7;
+                System.EventHandler current = this.docModifiedHandler;
+                System.EventHandler snapshot;
                 do {
-                    h7 = h6;
-                    System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.docModifiedHandler, h8, h7);
+                    snapshot = current;
+                    System.EventHandler updated = ((System.EventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.docModifiedHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -465,24 +465,24 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_AfterTextEnterEventHandler AfterTextEnter {
             add {
-                _DUCCUMLEvents_AfterTextEnterEventHandler h6 = this.afterTextEnterHandler;
-                _DUCCUMLEvents_AfterTextEnterEventHandler h7;
+                _DUCCUMLEvents_AfterTextEnterEventHandler current = this.afterTextEnterHandler;
+                _DUCCUMLEvents_AfterTextEnterEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_AfterTextEnterEventHandler h8 = ((_DUCCUMLEvents_AfterTextEnterEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterTextEnterHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_AfterTextEnterEventHandler updated = ((_DUCCUMLEvents_AfterTextEnterEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.afterTextEnterHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                _DUCCUMLEvents_AfterTextEnterEventHandler h6 = this.afterTextEnterHandler;
-                _DUCCUMLEvents_AfterTextEnterEventHandler h7;
+                _DUCCUMLEvents_AfterTextEnterEventHandler current = this.afterTextEnterHandler;
+                _DUCCUMLEvents_AfterTextEnterEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_AfterTextEnterEventHandler h8 = ((_DUCCUMLEvents_AfterTextEnterEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.afterTextEnterHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_AfterTextEnterEventHandler updated = ((_DUCCUMLEvents_AfterTextEnterEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.afterTextEnterHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -491,24 +491,24 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_ButtonClickedEventHandler ButtonClicked {
             add {
-                _DUCCUMLEvents_ButtonClickedEventHandler h6 = this.buttonClickedHandler;
-                _DUCCUMLEvents_ButtonClickedEventHandler h7;
+                _DUCCUMLEvents_ButtonClickedEventHandler current = this.buttonClickedHandler;
+                _DUCCUMLEvents_ButtonClickedEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_ButtonClickedEventHandler h8 = ((_DUCCUMLEvents_ButtonClickedEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.buttonClickedHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_ButtonClickedEventHandler updated = ((_DUCCUMLEvents_ButtonClickedEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.buttonClickedHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                _DUCCUMLEvents_ButtonClickedEventHandler h6 = this.buttonClickedHandler;
-                _DUCCUMLEvents_ButtonClickedEventHandler h7;
+                _DUCCUMLEvents_ButtonClickedEventHandler current = this.buttonClickedHandler;
+                _DUCCUMLEvents_ButtonClickedEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_ButtonClickedEventHandler h8 = ((_DUCCUMLEvents_ButtonClickedEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.buttonClickedHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_ButtonClickedEventHandler updated = ((_DUCCUMLEvents_ButtonClickedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.buttonClickedHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -517,24 +517,24 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_InitLinkShapeEventHandler InitLinkShape {
             add {
-                _DUCCUMLEvents_InitLinkShapeEventHandler h6 = this.initLinkShapeHandler;
-                _DUCCUMLEvents_InitLinkShapeEventHandler h7;
+                _DUCCUMLEvents_InitLinkShapeEventHandler current = this.initLinkShapeHandler;
+                _DUCCUMLEvents_InitLinkShapeEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_InitLinkShapeEventHandler h8 = ((_DUCCUMLEvents_InitLinkShapeEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.initLinkShapeHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_InitLinkShapeEventHandler updated = ((_DUCCUMLEvents_InitLinkShapeEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.initLinkShapeHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                _DUCCUMLEvents_InitLinkShapeEventHandler h6 = this.initLinkShapeHandler;
-                _DUCCUMLEvents_InitLinkShapeEventHandler h7;
+                _DUCCUMLEvents_InitLinkShapeEventHandler current = this.initLinkShapeHandler;
+                _DUCCUMLEvents_InitLinkShapeEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_InitLinkShapeEventHandler h8 = ((_DUCCUMLEvents_InitLinkShapeEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.initLinkShapeHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_InitLinkShapeEventHandler updated = ((_DUCCUMLEvents_InitLinkShapeEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.initLinkShapeHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -543,24 +543,24 @@ namespace AxVelvaTro {
         /// </summary>
         public event System.EventHandler DoShowProtDlgEvent {
             add {
-                System.EventHandler h6 = this.doShowProtDlgEventHandler;
-                System.EventHandler h7;
+                System.EventHandler current = this.doShowProtDlgEventHandler;
+                System.EventHandler snapshot;
                 do {
-                    h7 = h6;
-                    System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.doShowProtDlgEventHandler, h8, h7);
+                    snapshot = current;
+                    System.EventHandler updated = ((System.EventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.doShowProtDlgEventHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                System.EventHandler h6 = this.doShowProtDlgEventHandler;
-                System.EventHandler h7;
+                System.EventHandler current = this.doShowProtDlgEventHandler;
+                System.EventHandler snapshot;
                 do {
-                    h7 = h6;
-                    System.EventHandler h8 = ((System.EventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.doShowProtDlgEventHandler, h8, h7);
+                    snapshot = current;
+                    System.EventHandler updated = ((System.EventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.doShowProtDlgEventHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -569,24 +569,24 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_BeforeDrawToImageEventHandler BeforeDrawToImage {
             add {
-                _DUCCUMLEvents_BeforeDrawToImageEventHandler h6 = this.beforeDrawToImageHandler;
-                _DUCCUMLEvents_BeforeDrawToImageEventHandler h7;
+                _DUCCUMLEvents_BeforeDrawToImageEventHandler current = this.beforeDrawToImageHandler;
+                _DUCCUMLEvents_BeforeDrawToImageEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_BeforeDrawToImageEventHandler h8 = ((_DUCCUMLEvents_BeforeDrawToImageEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeDrawToImageHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_BeforeDrawToImageEventHandler updated = ((_DUCCUMLEvents_BeforeDrawToImageEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.beforeDrawToImageHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                _DUCCUMLEvents_BeforeDrawToImageEventHandler h6 = this.beforeDrawToImageHandler;
-                _DUCCUMLEvents_BeforeDrawToImageEventHandler h7;
+                _DUCCUMLEvents_BeforeDrawToImageEventHandler current = this.beforeDrawToImageHandler;
+                _DUCCUMLEvents_BeforeDrawToImageEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_BeforeDrawToImageEventHandler h8 = ((_DUCCUMLEvents_BeforeDrawToImageEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeDrawToImageHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_BeforeDrawToImageEventHandler updated = ((_DUCCUMLEvents_BeforeDrawToImageEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.beforeDrawToImageHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -595,24 +595,24 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler BeforeDoubleClickOnShape {
             add {
-                _DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler h6 = this.beforeDoubleClickOnShapeHandler;
-                _DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler h7;
+                _DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler current = this.beforeDoubleClickOnShapeHandler;
+                _DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler h8 = ((_DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeDoubleClickOnShapeHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler updated = ((_DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.beforeDoubleClickOnShapeHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                _DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler h6 = this.beforeDoubleClickOnShapeHandler;
-                _DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler h7;
+                _DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler current = this.beforeDoubleClickOnShapeHandler;
+                _DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler h8 = ((_DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.beforeDoubleClickOnShapeHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler updated = ((_DUCCUMLEvents_BeforeDoubleClickOnShapeEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.beforeDoubleClickOnShapeHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -621,24 +621,24 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_ButtonClickDownEventEventHandler ButtonClickDownEvent {
             add {
-                _DUCCUMLEvents_ButtonClickDownEventEventHandler h6 = this.buttonClickDownEventHandler;
-                _DUCCUMLEvents_ButtonClickDownEventEventHandler h7;
+                _DUCCUMLEvents_ButtonClickDownEventEventHandler current = this.buttonClickDownEventHandler;
+                _DUCCUMLEvents_ButtonClickDownEventEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_ButtonClickDownEventEventHandler h8 = ((_DUCCUMLEvents_ButtonClickDownEventEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.buttonClickDownEventHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_ButtonClickDownEventEventHandler updated = ((_DUCCUMLEvents_ButtonClickDownEventEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.buttonClickDownEventHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                _DUCCUMLEvents_ButtonClickDownEventEventHandler h6 = this.buttonClickDownEventHandler;
-                _DUCCUMLEvents_ButtonClickDownEventEventHandler h7;
+                _DUCCUMLEvents_ButtonClickDownEventEventHandler current = this.buttonClickDownEventHandler;
+                _DUCCUMLEvents_ButtonClickDownEventEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_ButtonClickDownEventEventHandler h8 = ((_DUCCUMLEvents_ButtonClickDownEventEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.buttonClickDownEventHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_ButtonClickDownEventEventHandler updated = ((_DUCCUMLEvents_ButtonClickDownEventEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.buttonClickDownEventHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -647,24 +647,24 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler RunTimeDoubleClickOnShape {
             add {
-                _DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler h6 = this.runTimeDoubleClickOnShapeHandler;
-                _DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler h7;
+                _DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler current = this.runTimeDoubleClickOnShapeHandler;
+                _DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler h8 = ((_DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.runTimeDoubleClickOnShapeHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler updated = ((_DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.runTimeDoubleClickOnShapeHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                _DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler h6 = this.runTimeDoubleClickOnShapeHandler;
-                _DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler h7;
+                _DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler current = this.runTimeDoubleClickOnShapeHandler;
+                _DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler h8 = ((_DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.runTimeDoubleClickOnShapeHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler updated = ((_DUCCUMLEvents_RunTimeDoubleClickOnShapeEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.runTimeDoubleClickOnShapeHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -673,24 +673,24 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler RunTimeRButtonClickOnShape {
             add {
-                _DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler h6 = this.runTimeRButtonClickOnShapeHandler;
-                _DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler h7;
+                _DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler current = this.runTimeRButtonClickOnShapeHandler;
+                _DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler h8 = ((_DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.runTimeRButtonClickOnShapeHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler updated = ((_DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.runTimeRButtonClickOnShapeHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                _DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler h6 = this.runTimeRButtonClickOnShapeHandler;
-                _DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler h7;
+                _DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler current = this.runTimeRButtonClickOnShapeHandler;
+                _DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler h8 = ((_DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.runTimeRButtonClickOnShapeHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler updated = ((_DUCCUMLEvents_RunTimeRButtonClickOnShapeEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.runTimeRButtonClickOnShapeHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         
@@ -700,24 +700,24 @@ namespace AxVelvaTro {
         /// </summary>
         public event _DUCCUMLEvents_ProcessKeysEventHandler ProcessKeys {
             add {
-                _DUCCUMLEvents_ProcessKeysEventHandler h6 = this.processKeysHandler;
-                _DUCCUMLEvents_ProcessKeysEventHandler h7;
+                _DUCCUMLEvents_ProcessKeysEventHandler current = this.processKeysHandler;
+                _DUCCUMLEvents_ProcessKeysEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_ProcessKeysEventHandler h8 = ((_DUCCUMLEvents_ProcessKeysEventHandler)(System.Delegate.Combine(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.processKeysHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_ProcessKeysEventHandler updated = ((_DUCCUMLEvents_ProcessKeysEventHandler)(System.Delegate.Combine(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.processKeysHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
             remove {
-                _DUCCUMLEvents_ProcessKeysEventHandler h6 = this.processKeysHandler;
-                _DUCCUMLEvents_ProcessKeysEventHandler h7;
+                _DUCCUMLEvents_ProcessKeysEventHandler current = this.processKeysHandler;
+                _DUCCUMLEvents_ProcessKeysEventHandler snapshot;
                 do {
-                    h7 = h6;
-                    _DUCCUMLEvents_ProcessKeysEventHandler h8 = ((_DUCCUMLEvents_ProcessKeysEventHandler)(System.Delegate.Remove(h7, value)));
-                    h6 = System.Threading.Interlocked.CompareExchange(ref this.processKeysHandler, h8, h7);
+                    snapshot = current;
+                    _DUCCUMLEvents_ProcessKeysEventHandler updated = ((_DUCCUMLEvents_ProcessKeysEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.processKeysHandler, updated, snapshot);
                 }
-                while ((h6 != h7));
+                while ((current != snapshot));
             }
         }
         #endregion
