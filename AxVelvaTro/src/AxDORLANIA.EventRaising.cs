@@ -338,7 +338,7 @@ namespace AxVelvaTro
                 // constructor throws and cookie is left unassigned.
                 this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(VelvaTro._DUCCUMLEvents));
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
@@ -353,7 +353,7 @@ namespace AxVelvaTro
             {
                 this.cookie.Disconnect();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
@@ -369,7 +369,7 @@ namespace AxVelvaTro
             {
                 this.ocx = ((VelvaTro._DUCCUML)(this.GetOcx()));
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }

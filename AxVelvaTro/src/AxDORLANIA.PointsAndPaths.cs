@@ -444,9 +444,7 @@ namespace AxVelvaTro
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetModelFloatProp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			// The explicit cast fixes the result type to float. If ocx returns a wider numeric
-			// type, any precision beyond float is dropped here.
-			float GetModelFloatProp_r = (float)ocx.GetModelFloatProp(nPropID);
+			float GetModelFloatProp_r = ocx.GetModelFloatProp(nPropID);
 			return GetModelFloatProp_r;
 		}
 		public virtual double GetModelDoubleProp(int nPropID)
@@ -455,8 +453,7 @@ namespace AxVelvaTro
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetModelDoubleProp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			// The cast fixes the result type to double whatever numeric type ocx hands back.
-			double GetModelDoubleProp_r = (double)ocx.GetModelDoubleProp(nPropID);
+			double GetModelDoubleProp_r = ocx.GetModelDoubleProp(nPropID);
 			return GetModelDoubleProp_r;
 		}
 		/// <summary>

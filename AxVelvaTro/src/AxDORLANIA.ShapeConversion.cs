@@ -268,7 +268,7 @@ namespace AxVelvaTro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ConvertToMapLog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = ((double)(this.ocx.ConvertToMapLog(dConvertValue, nUnit, bVert)));
+            double returnValue = this.ocx.ConvertToMapLog(dConvertValue, nUnit, bVert);
             return returnValue;
         }
         public virtual double GetGaugeCurrentValue(int shape)
@@ -277,7 +277,7 @@ namespace AxVelvaTro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGaugeCurrentValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = ((double)(this.ocx.GetGaugeCurrentValue(shape)));
+            double returnValue = this.ocx.GetGaugeCurrentValue(shape);
             return returnValue;
         }
         /// <summary>
@@ -298,7 +298,7 @@ namespace AxVelvaTro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = ((double)(this.ocx.GetCurrentValue(shape)));
+            double returnValue = this.ocx.GetCurrentValue(shape);
             return returnValue;
         }
         public virtual void SetCurrentValue(int shape, double dValue)

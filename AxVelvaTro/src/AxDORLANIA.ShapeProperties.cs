@@ -270,9 +270,7 @@ namespace AxVelvaTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeFloatProp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The explicit cast pins the public return type to float, whatever type the interop
-            // member returns.
-            float retVal =  ((float)(this.ocx.GetShapeFloatProp(shape, nPropID)));
+            float retVal =  this.ocx.GetShapeFloatProp(shape, nPropID);
             return retVal;
         }
         
@@ -280,9 +278,7 @@ namespace AxVelvaTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeDoubleProp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The explicit cast pins the public return type to double, whatever type the interop
-            // member returns.
-            double retVal =  ((double)(this.ocx.GetShapeDoubleProp(shape, nPropID)));
+            double retVal =  this.ocx.GetShapeDoubleProp(shape, nPropID);
             return retVal;
         }
         

@@ -4,10 +4,10 @@ namespace VelvaTro
 {
 
     /// <summary>
-    /// Type library flag 2 marks the class as creatable. With ComImport, constructing it activates
+    /// FCanCreate marks the class as creatable. With ComImport, constructing it activates
     /// the COM object registered under this Guid, so the Guid must not change.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("0034518C-04F7-11E1-962F-00FF8A2F9C5B")]
     [System.Runtime.InteropServices.ComImport()]
@@ -25,7 +25,7 @@ namespace VelvaTro
         public virtual extern shape Item(int index);
     }
 
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("606F9C7E-04F6-11E1-962F-00FF8A2F9C5B")]
     [System.Runtime.InteropServices.ComImport()]
