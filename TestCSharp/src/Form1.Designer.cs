@@ -67,7 +67,7 @@ namespace TestCSharp
 			this.gridSetupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.shapeListToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.formatToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.mnuEditSport = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuEditSpot = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuGroup = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuUngroup = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuMakeSubgraph = new System.Windows.Forms.ToolStripMenuItem();
@@ -75,9 +75,9 @@ namespace TestCSharp
 			this.mnuRotateOrFlip = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuFreeRotate = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuRotateLeft = new System.Windows.Forms.ToolStripMenuItem();
-			this.mnuRotate = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuRotateRight = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuFlipHorizontal = new System.Windows.Forms.ToolStripMenuItem();
-			this.mnuFilpVertical = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuFlipVertical = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuOrder = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuBringToFront = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuSendToBackground = new System.Windows.Forms.ToolStripMenuItem();
@@ -163,7 +163,7 @@ namespace TestCSharp
 			this.mnuNew.Name = "mnuNew";
 			this.mnuNew.Size = new System.Drawing.Size(196, 22);
 			this.mnuNew.Text = "&New";
-			this.mnuNew.Click += new System.EventHandler(this.newtCtrlNToolStripMenuItem_Click);
+			this.mnuNew.Click += new System.EventHandler(this.mnuNew_Click);
 			// 
 			// mnuOpen
 			// 
@@ -476,7 +476,7 @@ namespace TestCSharp
 			// formatToolStripMenuItem
 			// 
 			this.formatToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.mnuEditSport,
+            this.mnuEditSpot,
             this.mnuGroup,
             this.mnuUngroup,
             this.mnuMakeSubgraph,
@@ -493,12 +493,12 @@ namespace TestCSharp
 			this.formatToolStripMenuItem.Size = new System.Drawing.Size(53, 20);
 			this.formatToolStripMenuItem.Text = "&Format";
 			// 
-			// mnuEditSport
+			// mnuEditSpot
 			// 
-			this.mnuEditSport.Name = "mnuEditSport";
-			this.mnuEditSport.Size = new System.Drawing.Size(160, 22);
-			this.mnuEditSport.Text = "Edit S&port";
-			this.mnuEditSport.Click += new System.EventHandler(this.mnuEditSport_Click);
+			this.mnuEditSpot.Name = "mnuEditSpot";
+			this.mnuEditSpot.Size = new System.Drawing.Size(160, 22);
+			this.mnuEditSpot.Text = "Edit S&port";
+			this.mnuEditSpot.Click += new System.EventHandler(this.mnuEditSpot_Click);
 			// 
 			// mnuGroup
 			// 
@@ -533,9 +533,9 @@ namespace TestCSharp
 			this.mnuRotateOrFlip.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuFreeRotate,
             this.mnuRotateLeft,
-            this.mnuRotate,
+            this.mnuRotateRight,
             this.mnuFlipHorizontal,
-            this.mnuFilpVertical});
+            this.mnuFlipVertical});
 			this.mnuRotateOrFlip.Name = "mnuRotateOrFlip";
 			this.mnuRotateOrFlip.Size = new System.Drawing.Size(160, 22);
 			this.mnuRotateOrFlip.Text = "Rotate or &Flip";
@@ -555,12 +555,12 @@ namespace TestCSharp
 			this.mnuRotateLeft.Text = "Rotate &Left";
 			this.mnuRotateLeft.Click += new System.EventHandler(this.mnuRotateLeft_Click);
 			// 
-			// mnuRotate
+			// mnuRotateRight
 			// 
-			this.mnuRotate.Name = "mnuRotate";
-			this.mnuRotate.Size = new System.Drawing.Size(160, 22);
-			this.mnuRotate.Text = "Rotate &Right";
-			this.mnuRotate.Click += new System.EventHandler(this.mnuRotate_Click);
+			this.mnuRotateRight.Name = "mnuRotateRight";
+			this.mnuRotateRight.Size = new System.Drawing.Size(160, 22);
+			this.mnuRotateRight.Text = "Rotate &Right";
+			this.mnuRotateRight.Click += new System.EventHandler(this.mnuRotateRight_Click);
 			// 
 			// mnuFlipHorizontal
 			// 
@@ -569,12 +569,12 @@ namespace TestCSharp
 			this.mnuFlipHorizontal.Text = "Flip &Horizontal";
 			this.mnuFlipHorizontal.Click += new System.EventHandler(this.mnuFlipHorizontal_Click);
 			// 
-			// mnuFilpVertical
+			// mnuFlipVertical
 			// 
-			this.mnuFilpVertical.Name = "mnuFilpVertical";
-			this.mnuFilpVertical.Size = new System.Drawing.Size(160, 22);
-			this.mnuFilpVertical.Text = "Filp &Vertical";
-			this.mnuFilpVertical.Click += new System.EventHandler(this.mnuFilpVertical_Click);
+			this.mnuFlipVertical.Name = "mnuFlipVertical";
+			this.mnuFlipVertical.Size = new System.Drawing.Size(160, 22);
+			this.mnuFlipVertical.Text = "Filp &Vertical";
+			this.mnuFlipVertical.Click += new System.EventHandler(this.mnuFlipVertical_Click);
 			// 
 			// mnuOrder
 			// 
@@ -973,15 +973,15 @@ namespace TestCSharp
 		private ToolStripMenuItem gridSetupToolStripMenuItem;
 		private ToolStripMenuItem shapeListToolStripMenuItem;
 		private ToolStripMenuItem formatToolStripMenuItem;
-		private ToolStripMenuItem mnuEditSport;
+		private ToolStripMenuItem mnuEditSpot;
 		private ToolStripMenuItem mnuGroup;
 		private ToolStripMenuItem mnuUngroup;
 		private ToolStripMenuItem mnuRotateOrFlip;
 		private ToolStripMenuItem mnuFreeRotate;
 		private ToolStripMenuItem mnuRotateLeft;
-		private ToolStripMenuItem mnuRotate;
+		private ToolStripMenuItem mnuRotateRight;
 		private ToolStripMenuItem mnuFlipHorizontal;
-		private ToolStripMenuItem mnuFilpVertical;
+		private ToolStripMenuItem mnuFlipVertical;
 		private ToolStripMenuItem mnuOrder;
 		private ToolStripMenuItem mnuBringToFront;
 		private ToolStripMenuItem mnuSendToBackground;

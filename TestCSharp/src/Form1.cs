@@ -16,7 +16,7 @@ namespace TestCSharp
 			InitializeComponent();
 		}
 
-		private void newtCtrlNToolStripMenuItem_Click(object sender, EventArgs e)
+		private void mnuNew_Click(object sender, EventArgs e)
 		{
 			m_Draw.ClearAll();
 		}
@@ -106,8 +106,7 @@ namespace TestCSharp
 			// Toggle: the control is the only record of design mode, so the current value is read
 			// back each time and inverted. The menu item keeps no checked state that could drift
 			// from it.
-			bool b = m_Draw.GetDesignMode();
-			m_Draw.SetDesignMode(!b);
+			m_Draw.SetDesignMode(!m_Draw.GetDesignMode());
 		}
 		private void mnuZoom50_Click(object sender, EventArgs e)
 		{
@@ -162,8 +161,7 @@ namespace TestCSharp
 		private void gridToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			// Same read-then-invert toggle as design mode, with the grid flag kept by the control.
-			bool b = m_Draw.GetShowGrid();
-			m_Draw.SetShowGrid(!b);
+			m_Draw.SetShowGrid(!m_Draw.GetShowGrid());
 		}
 		private void gridSetupToolStripMenuItem_Click(object sender, EventArgs e)
 		{
@@ -176,7 +174,7 @@ namespace TestCSharp
 		#endregion
 
 		#region MNU FORMAT
-		private void mnuEditSport_Click(object sender, EventArgs e)
+		private void mnuEditSpot_Click(object sender, EventArgs e)
 		{
 			m_Draw.DoEditSpot();
 		}
@@ -199,16 +197,15 @@ namespace TestCSharp
 		{
 			m_Draw.DoRotateLeft();
 		}
-		private void mnuRotate_Click(object sender, EventArgs e)
+		private void mnuRotateRight_Click(object sender, EventArgs e)
 		{
-			// This is the handler for the "Rotate Right" item, despite the shorter name.
 			m_Draw.DoRotateRight();
 		}
 		private void mnuFlipHorizontal_Click(object sender, EventArgs e)
 		{
 			m_Draw.DoFlipHorz();
 		}
-		private void mnuFilpVertical_Click(object sender, EventArgs e)
+		private void mnuFlipVertical_Click(object sender, EventArgs e)
 		{
 			m_Draw.DoFlipVert();
 		}
@@ -401,8 +398,7 @@ namespace TestCSharp
 		{
 			// Toolbox visibility is read from the control and inverted, so repeated clicks
 			// alternate show and hide.
-			bool b = m_Draw.IsToolBoxVisible();
-			m_Draw.ShowToolBoxWindow(!b);
+			m_Draw.ShowToolBoxWindow(!m_Draw.IsToolBoxVisible());
 		}
 		private void mnuCenterInFormHorizontal_Click(object sender, EventArgs e)
 		{
